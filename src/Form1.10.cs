@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Diagnostics;
 using System.IO;
+using HTML_design;
 using System.Text;
 
 namespace auction_support
@@ -278,6 +279,14 @@ namespace auction_support
 		{
 			menu_select_all_Click(null,null);
 		}
+
+		/// <summary>
+		/// menuItemUndo(元に戻す)クリックイベント
+		/// </summary>
+		private void menuItemUndo_Click(object sender, System.EventArgs e)
+		{
+			menu_Undo_Click(null,null);
+		}
 		/// <summary>
 		/// menu_select_all(すべて選択)クリックイベント
 		/// </summary>
@@ -319,11 +328,44 @@ namespace auction_support
 			Txt = (TextBox)this.ActiveControl;
 			Txt.Paste();
 		}
+		/// <summary>
+		/// menu_Undo(元に戻す)クリックイベント
+		/// </summary>
+		private void menu_Undo_Click(object sender, System.EventArgs e)
+		{
+			//元に戻す
+			TextBox Txt;
+			Txt = (TextBox)this.ActiveControl;
+			Txt.Undo();
+		}
+
+		/// <summary>
+		/// Ctrl+A で全選択
+		/// </summary>
+		private void ctrl_a_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if (e.Control == true)
+			{
+				if (e.KeyCode.ToString() == "A")
+				{
+					menu_select_all_Click(null,null);
+				}
+			}
+		}
 
 		/// <summary>
 		/// menu_edit(編集)ポップアップイベント
 		/// </summary>
 		private void menu_edit_Popup(object sender, System.EventArgs e)
+		{
+			//メニューの項目が有効かどうか
+			menu_enable();
+		}
+
+		/// <summary>
+		/// contextMenu1(右クリックメニュー)ポップアップイベント
+		/// </summary>
+		private void contextMenu1_Popup(object sender, System.EventArgs e)
 		{
 			//メニューの項目が有効かどうか
 			menu_enable();
@@ -375,6 +417,87 @@ namespace auction_support
 		private void menu_img_Click(object sender, System.EventArgs e)
 		{
 			menuItem11_Click(null,null);		
+		}
+
+		/// <summary>
+		/// 選択文字列をタグで囲むメソッド
+		/// </summary>
+		private void tag_insert(string start_tag, string end_tag)
+		{
+			TextBox Txt;
+			Txt = (TextBox)this.ActiveControl;
+			Txt.SelectedText = start_tag + Txt.SelectedText + end_tag;
+		}
+
+		/// <summary>
+		/// cmenu_bold(太字)クリックイベント
+		/// </summary>
+		private void cmenu_bold_Click(object sender, System.EventArgs e)
+		{
+			tag_insert("<b>","</b>");
+		}
+
+		/// <summary>
+		/// cmenu_italic(斜体)クリックイベント
+		/// </summary>
+		private void cmenu_italic_Click(object sender, System.EventArgs e)
+		{
+			tag_insert("<i>","</i>");
+		}
+
+		/// <summary>
+		/// cmenu_center(中央)クリックイベント
+		/// </summary>
+		private void cmenu_center_Click(object sender, System.EventArgs e)
+		{
+			tag_insert("<center>","</center>");
+		}
+
+		/// <summary>
+		/// cmenu_font(フォント)クリックイベント
+		/// </summary>
+		private void cmenu_font_Click(object sender, System.EventArgs e)
+		{
+			//フォントダイアログ(色つき)
+			FontDialog fd = new FontDialog();
+			fd.ShowColor = true;
+
+			if (fd.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			//色は #RRGGBB
+			string color = "#" + fd.Color.R.ToString("X2") + fd.Color.G.ToString("X2") + fd.Color.B.ToString("X2");
+			tag_insert("<font face=\"" + fd.Font.Name + "\" color=\"" + color + "\">","</font>");
+		}
+
+		/// <summary>
+		/// cmenu_link(リンク)クリックイベント
+		/// </summary>
+		private void cmenu_link_Click(object sender, System.EventArgs e)
+		{
+			//リンクタグ設定画面オープン
+			link_form link = new link_form();
+			link.ShowDialog(this);
+
+			//作成したタグを貰い受ける
+			if (File.Exists(System.IO.Path.GetTempPath() + @"\auction_support_tag_file.tmp"))
+			{
+				StreamReader sr = new StreamReader(System.IO.Path.GetTempPath() + @"\auction_support_tag_file.tmp",Encoding.GetEncoding(932));
+				string tag = sr.ReadToEnd();
+				sr.Close();
+				File.Delete(System.IO.Path.GetTempPath() + @"\auction_support_tag_file.tmp");
+				tag_insert(tag,"</a>");
+			}
+		}
+
+		/// <summary>
+		/// cmenu_img(画像)クリックイベント
+		/// 選択文字列を画像のアドレスとする
+		/// </summary>
+		private void menuItem11_Click(object sender, System.EventArgs e)
+		{
+			tag_insert("<img src=\"","\">");
 		}
 
 		/// <summary>
@@ -464,6 +587,14 @@ namespace auction_support
 			return true;
 
 		}
+		/// <summary>
+		/// 編集ファイルを更新
+		/// </summary>
+		private void file_edit_true()
+		{
+			file_edit = true;
+		}
+
 		/// <summary>
 		/// file_edit_TextChanged(編集ファイルが更新された場合)
 		/// </summary>
@@ -701,6 +832,20 @@ namespace auction_support
 		}
 
 		/// <summary>
+		/// txt_item_name(商品名)テキスト変更イベント
+		/// </summary>
+		private void txt_item_name_TextChanged(object sender, System.EventArgs e)
+		{
+			//編集ファイルを更新
+			file_edit_true();
+			EditTextChange(txt_item_name);
+
+			//商品名の文字数(全角)をカウント
+			Encoding sjis = Encoding.GetEncoding("Shift_JIS");
+			txtTitleNum.Text = ((sjis.GetByteCount(txt_item_name.Text) / 2) + (sjis.GetByteCount(txt_item_name.Text) % 2)).ToString();
+		}
+
+		/// <summary>
 		/// CheckedBoxがチェックされた時の処理
 		/// </summary>
 		private void ManageFinish_CheckedChanged(object sender, System.EventArgs e)
@@ -829,6 +974,22 @@ namespace auction_support
 		}
 
 		/// <summary>
+		/// 整数（半角）かどうか判断。空欄は可。
+		/// </summary>
+		private bool integral_number_chk(string text, string message, string caption)
+		{
+			for(int i = 0 ; i < text.Length ; i++)
+			{
+				if((text[i] < '0') || (text[i] > '9'))
+				{
+					MessageBox.Show(message,caption);
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
 		/// Selectionプロパティがサポートされているかどうか調べる
 		/// </summary>
 		private bool check_Selection()
@@ -951,6 +1112,18 @@ namespace auction_support
 		}
 
 		/// <summary>
+		/// オークションIDからオークションページのURLを作成
+		/// </summary>
+		private string GetYahooURL(string id)
+		{
+			if (id.StartsWith("http"))
+			{
+				return id;
+			}
+			return "https://page.auctions.yahoo.co.jp/jp/auction/" + id;
+		}
+
+		/// <summary>
 		/// btn_MngTemplateFile(取り込み先テンプレートファイル名登録)クリックイベント
 		/// </summary>
 		private void btn_MngTemplateFile_Click(object sender, System.EventArgs e)
@@ -976,6 +1149,99 @@ namespace auction_support
 			}
 			//保存ディレクトリ名の取得
 			this.txt_MngTemplateFile.Text = open.FileName.ToString();			
+		}
+
+		/// <summary>
+		/// btnDesignFile(デザインファイル参照)クリックイベント
+		/// </summary>
+		private void btnDesignFile_Click(object sender, System.EventArgs e)
+		{
+			//ファイルダイアログ
+			OpenFileDialog open = new OpenFileDialog();
+			open.InitialDirectory = Application.StartupPath + @"\design_file";
+
+			//拡張子の指定
+			open.Filter = "デザインファイル(*.asd)|*.asd|すべてのファイル(*.*)|*.*";
+
+			if (open.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			this.txtDesignfile.Text = open.FileName.ToString();
+		}
+
+		/// <summary>
+		/// btnCSV(CSV出力)クリックイベント
+		/// 管理ファイルに現在の商品を1行追加する
+		/// </summary>
+		private void btnCSV_Click(object sender, System.EventArgs e)
+		{
+			if(!File.Exists(this.txt_MngTemplateFile.Text))
+			{
+				MessageBox.Show("管理ファイルが見つかりません。\n" + this.txt_MngTemplateFile.Text,"CSV出力 - AuctionSupport",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return;
+			}
+
+			//商品名は1行目のみ
+			string item_name = this.txt_item_name.Text;
+			if(item_name.IndexOf('\r') != -1)
+			{
+				item_name = item_name.Substring(0,item_name.IndexOf('\r'));
+			}
+
+			//ファイル名,商品名,落札者名,落札金額,出品日,落札日,メール日,入金日,発送日,評価日
+			string csv = current_file_name + "," + item_name + "," + this.txt_bidder_name.Text + "," + this.txt_bidder_price.Text
+				+ "," + this.txtExhibit_date.Text + "," + this.txtBit_date.Text + "," + this.txtMail_date.Text
+				+ "," + this.txtPay_date.Text + "," + this.txtSend_date.Text + "," + this.txtEvaluate_date.Text + "\r\n";
+
+			StreamWriter sw = new StreamWriter(this.txt_MngTemplateFile.Text,true,Encoding.GetEncoding(932));
+			sw.Write(csv);
+			sw.Close();
+		}
+
+		/// <summary>
+		/// btnListView(一覧表示)クリックイベント
+		/// 管理ファイルの内容を一覧で表示する
+		/// </summary>
+		private void btnListView_Click(object sender, System.EventArgs e)
+		{
+			string readbuf;
+
+			if(!File.Exists(this.txt_MngTemplateFile.Text))
+			{
+				MessageBox.Show("管理ファイルが見つかりません。\n" + this.txt_MngTemplateFile.Text,"一覧表示 - AuctionSupport",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+				return;
+			}
+
+			ListView list = new ListView();
+			list.View = View.Details;
+			list.Dock = DockStyle.Fill;
+
+			StreamReader sr = new StreamReader(this.txt_MngTemplateFile.Text,Encoding.GetEncoding(932));
+			//1行目は項目名
+			readbuf = sr.ReadLine();
+			if(readbuf != null)
+			{
+				foreach(string column in readbuf.Split(','))
+				{
+					list.Columns.Add(column,100,HorizontalAlignment.Left);
+				}
+			}
+			while((readbuf = sr.ReadLine()) != null)
+			{
+				if(readbuf != "")
+				{
+					list.Items.Add(new ListViewItem(readbuf.Split(',')));
+				}
+			}
+			sr.Close();
+
+			Form list_form = new Form();
+			list_form.Text = "一覧表示 - AuctionSupport";
+			list_form.Size = new System.Drawing.Size(800,400);
+			list_form.Controls.Add(list);
+			list_form.ShowDialog(this);
+			list_form.Dispose();
 		}
 
 		/// <summary>

@@ -718,5 +718,29 @@ namespace auction_support
             }
 
         }
+
+        // ツールバーの表示・非表示
+        private void form_size_set(bool hide)
+        {
+            int height = toolBar1.Height;
+            if (hide == true)
+            {
+                height = -height;
+            }
+
+            toolBar1.Visible = !hide;
+            groupBox14_menu_div.Visible = !hide;
+            menuItem6.Checked = !hide;
+
+            // ツールバーの分だけフォームを縮め(広げ)、タブを上(下)に移す
+            this.Height += height;
+            tabControl1.SetBounds(tabControl1.Left, tabControl1.Top + height, tabControl1.Width, tabControl1.Height - height);
+        }
+
+        // 表示 - ツールバー
+        private void menuItem6_Click(object sender, System.EventArgs e)
+        {
+            form_size_set(menuItem6.Checked);
+        }
 	}
 }

@@ -1417,5 +1417,61 @@ namespace auction_support
                 }
             }
         }
+
+        // 特定記録の元になる発送方法
+        private void Kakitome_CheckedChanged(object sender, EventArgs e)
+        {
+            if (rdoTeikei.Checked)
+            {
+                KakitomeSel = KAKITOME_TEIKEI;
+            }
+            else if (rdoTeikeigai.Checked)
+            {
+                KakitomeSel = KAKITOME_TEIKEIGAI;
+            }
+            else if (rdoBook.Checked)
+            {
+                KakitomeSel = KAKITOME_BOOK;
+            }
+            file_edit_true();
+        }
+
+        // その他発送方法へのコピー
+        private void rdoNone_CheckedChanged(object sender, EventArgs e)
+        {
+            file_edit_true();
+        }
+
+        private void rdoThirdClass_CheckedChanged(object sender, EventArgs e)
+        {
+            file_edit_true();
+        }
+
+        private void rdoParcelPack400_CheckedChanged(object sender, EventArgs e)
+        {
+            file_edit_true();
+        }
+
+        private void rdoPospacket_CheckedChanged(object sender, EventArgs e)
+        {
+            file_edit_true();
+        }
+
+        private void rdo_hikyaku_book_CheckedChanged(object sender, EventArgs e)
+        {
+            file_edit_true();
+        }
+
+        // 重さ
+        private void cmbboxWeight_TextChanged(object sender, EventArgs e)
+        {
+            file_edit_true();
+        }
+
+        // 飛脚メール便
+        private void txt_hikyaku_book_TextChanged(object sender, EventArgs e)
+        {
+            file_edit_true();
+        }
     }
 }

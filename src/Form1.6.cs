@@ -1657,5 +1657,83 @@ namespace auction_support
 			}
 			return design_file;
 		}
+
+		//*******************
+		// 出品フォーム用データの変更
+		//*******************
+		private void cmbbox_from_send_copy_SelectedIndexChanged(object sender, System.EventArgs e){
+			file_edit_true();
+		}
+
+		private void cmbbox_to_send_copy_SelectedIndexChanged(object sender, System.EventArgs e){
+			file_edit_true();
+		}
+
+		private void cmbbox_yupack_size_copy_SelectedIndexChanged(object sender, System.EventArgs e){
+			file_edit_true();
+		}
+
+		private void cmbboxYahooYupackSizeCopy_SelectedIndexChanged(object sender, System.EventArgs e){
+			file_edit_true();
+		}
+
+		private void cmbbox_yupack_deliver_corp_copy_SelectedIndexChanged(object sender, System.EventArgs e){
+			file_edit_true();
+		}
+
+		private void cmbbox_yupack_deliver_size_copy_SelectedIndexChanged(object sender, System.EventArgs e){
+			file_edit_true();
+		}
+
+		private void cmbbox_deliver_size_copy_SelectedIndexChanged(object sender, System.EventArgs e){
+			file_edit_true();
+		}
+
+		private void cmbbox_deliver_weight_copy_SelectedIndexChanged(object sender, System.EventArgs e){
+			file_edit_true();
+		}
+
+		// 宅配便の会社ごとにサイズと重さの区分を入れ替える
+		private void cmbbox_deliver_corp_copy_SelectedIndexChanged(object sender, System.EventArgs e){
+			string [] size_item;
+			string [] weight_item;
+			int size_index = this.cmbbox_deliver_size_copy.SelectedIndex;
+			int weight_index = this.cmbbox_deliver_weight_copy.SelectedIndex;
+
+			file_edit_true();
+
+			switch(this.cmbbox_deliver_corp_copy.SelectedIndex){
+				case 0:		// ヤマト宅急便
+					size_item = new string[] {"60cm以下","80cm以下","100cm以下","120cm以下","140cm以下","160cm以下","160cm超"};
+					weight_item = new string[] {"2kg以下","5kg以下","10kg以下","15kg以下","20kg以下","25kg以下","25kg超"};
+					break;
+				case 1:		// ペリカン便
+					size_item = new string[] {"60cm以下","80cm以下","100cm以下","120cm以下","140cm以下","170cm以下","170cm超"};
+					weight_item = new string[] {"2kg以下","5kg以下","10kg以下","15kg以下","20kg以下","30kg以下","30kg超"};
+					break;
+				case 2:		// 佐川急便
+					size_item = new string[] {"60cm以下","80cm以下","100cm以下","140cm以下","160cm以下","170cm以下","180cm以下","200cm以下","220cm以下","240cm以下","260cm以下","260cm超"};
+					weight_item = new string[] {"2kg以下","5kg以下","10kg以下","20kg以下","30kg以下","40kg以下","50kg以下","50kg超"};
+					break;
+				case 3:		// 西濃運輸
+					size_item = new string[] {"60cm以下","70cm以下","100cm以下","130cm以下","130cm超"};
+					weight_item = new string[] {"2kg以下","5kg以下","10kg以下","20kg以下","20kg超"};
+					break;
+				case 4:		// 福通PARCEL1
+					size_item = new string[] {"60cm以下","90cm以下","100cm以下","120cm以下","140cm以下","160cm以下","160cm超"};
+					weight_item = new string[] {"2kg以下","5kg以下","10kg以下","15kg以下","20kg以下","30kg以下","30kg超"};
+					break;
+				default:
+					return;
+			}
+
+			this.cmbbox_deliver_size_copy.Items.Clear();
+			this.cmbbox_deliver_size_copy.Items.AddRange(size_item);
+			this.cmbbox_deliver_size_copy.SelectedIndex = Math.Min(size_index, size_item.Length - 1);
+
+			this.cmbbox_deliver_weight_copy.Items.Clear();
+			this.cmbbox_deliver_weight_copy.Items.AddRange(weight_item);
+			this.cmbbox_deliver_weight_copy.SelectedIndex = Math.Min(weight_index, weight_item.Length - 1);
+		}
 	}
 }

@@ -13,6 +13,9 @@ namespace auction_support
 			if (saveas == true) {
 				SaveFileDialog sfd = new SaveFileDialog();
 				sfd.Filter = "Auction Support Format(*.acs)|*.acs|すべてのファイル(*.*)|*.*";
+				if (inifile_dir != null && inifile_dir != "") {
+					sfd.InitialDirectory = inifile_dir;
+				}
 				if (sfd.ShowDialog() != System.Windows.Forms.DialogResult.OK) {
 					return false;
 				}
@@ -276,6 +279,125 @@ namespace auction_support
 			objStreamWriter.Write(content);
 			objStreamWriter.Close();
 			return true;
+		}
+
+		// タイトルバーに出すファイル名（フォルダ名を除く）
+		private string filename_check(string file_name)
+		{
+			int idx = file_name.LastIndexOfAny(new char[] {'\\', '/'});
+			return "[" + file_name.Substring(idx + 1) + "]";
+		}
+
+		// 編集中のファイルを保存するか確認する
+		// 戻り値 false : 処理を中止する
+		private bool file_save_check()
+		{
+			if (file_edit == true) {
+				DialogResult result = MessageBox.Show("ファイルが変更されています。\n変更を保存しますか？",
+					"ファイルの保存 - AuctionSupport", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+				if (result == DialogResult.Yes) {
+					menu_file_save_Click(null, null);
+					if (file_edit == true) {
+						return false;
+					}
+				} else if (result == DialogResult.Cancel) {
+					return false;
+				}
+			}
+			return true;
+		}
+
+		// ファイル - 新規作成
+		private void menu_file_cleate_Click(object sender, System.EventArgs e)
+		{
+			if (file_save_check() == false) {
+				return;
+			}
+			CleateFile(0);
+			file_edit = false;
+			new_file = true;
+		}
+
+		// ファイル - 開く
+		private void menu_file_open_Click(object sender, System.EventArgs e)
+		{
+			if (file_save_check() == false) {
+				return;
+			}
+			OpenFileDialog ofd = new OpenFileDialog();
+			ofd.Filter = "Auction Support Format(*.acs)|*.acs|すべてのファイル(*.*)|*.*";
+			if (inifile_dir != null && inifile_dir != "") {
+				ofd.InitialDirectory = inifile_dir;
+			}
+			if (ofd.ShowDialog() != System.Windows.Forms.DialogResult.OK) {
+				return;
+			}
+			OpenFile(ofd.FileName);
+		}
+
+		// ファイル - 上書き保存
+		private void menu_file_save_Click(object sender, System.EventArgs e)
+		{
+			if (SaveFile(new_file) == true) {
+				file_edit = false;
+				new_file = false;
+				this.Text = "AuctionSupport - " + filename_check(current_file_name);
+			}
+		}
+
+		// ファイル - 名前を付けて保存
+		private void menu_file_save_as_Click(object sender, System.EventArgs e)
+		{
+			if (SaveFile(true) == true) {
+				file_edit = false;
+				new_file = false;
+				this.Text = "AuctionSupport - " + filename_check(current_file_name);
+			}
+		}
+
+		// ファイル - 終了
+		private void menu_file_end_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
+		// ツールバー
+		private void toolBar1_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)
+		{
+			if (e.Button == tb_create) {
+				menu_file_cleate_Click(null, null);
+			} else if (e.Button == tb_open) {
+				menu_file_open_Click(null, null);
+			} else if (e.Button == tb_save) {
+				menu_file_save_Click(null, null);
+			}
+		}
+
+		// 終了時
+		private void Form1_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			if (file_save_check() == false) {
+				e.Cancel = true;
+			}
+		}
+
+		// ファイルのドラッグ＆ドロップ
+		private void Form1_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)
+		{
+			if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+				e.Effect = DragDropEffects.Copy;
+			} else {
+				e.Effect = DragDropEffects.None;
+			}
+		}
+
+		private void Form1_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
+		{
+			string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
+			if (file_save_check() == false) {
+				return;
+			}
+			OpenFile(files[0]);
 		}
 	}
 }

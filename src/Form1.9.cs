@@ -104,7 +104,7 @@ namespace auction_support
 				priority_check_form = false;
 				priority_check_from_data = false;
 				priority_check_introduction = false;
-				priority_check_general = false;
+				priority_check_general = true;
 			}
 			
 			// 他の初期化はここから
@@ -176,9 +176,9 @@ namespace auction_support
 					}else if (key == "MngTemplateFile"){
 						txt_MngTemplateFile.Text = value;
 					}else if (key == "txtPositionX" && InitialFlg){
-						this.Left = int.Parse(value);
+						if (value != "") this.Left = int.Parse(value);
 					}else if (key == "txtPositionY" && InitialFlg){
-						this.Top =  int.Parse(value);
+						if (value != "") this.Top =  int.Parse(value);
 					}else if (key == "cmbboxInitialWindow" && InitialFlg){
 						tabControl1.SelectedIndex = int.Parse(value);
 						tabControl1.Select();
@@ -567,6 +567,39 @@ namespace auction_support
 				label20.Text = "ゆうパック";
 				chkbox_postpack.Text = "ゆうパック";
 			}
+		}
+
+		// 初期ﾌｧｲﾙから取込(案内メール作成)
+		private void btn_inifile_open_Click(object sender, System.EventArgs e)
+		{
+			inifile_open(1);
+		}
+
+		// 初期ﾌｧｲﾙから取込(出品フォーム作成)
+		private void btn_inifile_open_form_Click(object sender, System.EventArgs e)
+		{
+			inifile_open(2);
+		}
+
+		// 初期ﾌｧｲﾙから取込(出品管理)
+		private void btn_inifile_open_general_Click(object sender, System.EventArgs e)
+		{
+			inifile_open(3);
+		}
+
+		// オプション - 環境設定
+		private void menuItem10_Click(object sender, System.EventArgs e)
+		{
+			// 現在のウィンドウサイズを環境設定画面に渡す
+			StreamWriter sw = new StreamWriter(Path.GetTempPath() + "\\auction_support_setup_data.tmp", false, Encoding.GetEncoding(932));
+			sw.Write(this.Width + "\r\n" + this.Height);
+			sw.Close();
+
+			setup setup_form = new setup();
+			setup_form.ShowDialog(this);
+
+			// 環境設定を読み直す
+			inifile_open(0);
 		}
 	}
 }

@@ -17,6 +17,21 @@ namespace auction_support
 		private bool pr_delete_code = false;
 		private int design_num = 0;
 		private bool yahoo_yupack = false;
+		private bool new_file;
+
+		//メールテンプレートファイル名
+		private string[] template_name = new string[100];
+
+		//特定記録の元になる発送方法(Kakitome index)
+		private int KakitomeSel = KAKITOME_TEIKEIGAI;
+
+		//auction_support.ini 読み込み
+		private string inifile = "";
+		private string inifile_dir;
+		private string mngfile_dir;
+		private bool ini_1st_time = true;
+		private bool ini_1st_time_style = true;
+		private bool InitialFlg = true;
 
 		//ユーザ環境情報
 		private int OSVer;
@@ -26,6 +41,11 @@ namespace auction_support
 		private bool AreaBase;
 		private bool CostFormatDiv;
 		private bool CompactStyle;
+		private string auction_site;
+		private bool HtmlPreview;
+		private string YahooYupackSendCity = "";
+		private string YahooID = "";
+		private string YahooPassword = "";
 		//----------------
 		private bool HaitatsuHosyo;
 		private int PRType;
@@ -43,6 +63,25 @@ namespace auction_support
 		private string txt_title_color;
 		private string design_file_name;
 		private bool CsvEnable =false;
+
+		//メール送信
+		private string SmtpServer;
+		private string SendMailAddr;
+		private string MailBcc;
+		private string SendMailName;
+		private string CommandOption;
+		private string SendMailSignature;
+		private string MailProg;
+		private string MailPath00;
+		private string MailPath01;
+		private string MailPath02;
+		private string MailPath03;
+		private string PopAuth;
+		private string PopServer;
+		private string PopAcount;
+		private string PopPassword;
+		private string MailPriorityEn;
+		private string MailPriorityNum;
 
 
 		//バージョン情報
@@ -601,6 +640,29 @@ namespace auction_support
 		private System.Windows.Forms.TextBox txtHako;
 		private System.Windows.Forms.TextBox txtHakoDiv;
 		private System.Windows.Forms.TextBox txtKuronekoMailDiv;
+
+		public Form1()
+		{
+			//
+			// Windows フォーム デザイナ サポートに必要です。
+			//
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 使用されているリソースに後処理を実行します。
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
 	}
 
 }

@@ -674,12 +674,13 @@ namespace auction_support
             {
                 if (os2.Version.Major == 3) OSVer = (int)4;
                 else if (os2.Version.Major == 4) OSVer = (int)5;
-                else if (os2.Version.Major == 5)
+                else if (os2.Version.Major >= 5)
                 {
                     if (os2.Version.Minor == 0) OSVer = (int)6;
                     else OSVer = (int)7;
                 }
             }
+            else if (os2.Platform == PlatformID.Unix) OSVer = (int)7;
 
 
             // help.CHM削除
@@ -746,7 +747,7 @@ namespace auction_support
                 OpenFile(args[1]);
             }
             // 引数「inifile」で開く
-            if (inifile != "")
+            if (inifile != "" && new_file == true)
             {
                 if (File.Exists(inifile) == true)
                 {

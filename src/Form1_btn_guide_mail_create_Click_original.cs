@@ -1675,7 +1675,7 @@ namespace auction_support {
                                 if (here_split != -1)
                                 {
                                     temp_file = Class1.ChangeString(temp_file, here_split, Temp_def[i], Temp_in_def[i]);
-                                    i = 0;
+                                    i = -1;
                                 }
                             }
 						    for (i=0; i<change_str.Length; i++) {
@@ -1683,7 +1683,7 @@ namespace auction_support {
                                 if (here_split != -1)
                                 {
                                     temp_file = Class1.ChangeString(temp_file, here_split, change_str[i], change_str_in[i]);
-                                    i = 0;
+                                    i = -1;
                                 }
                             }
 						    for (i=0; i<hiki_n; i++) {
@@ -1691,7 +1691,7 @@ namespace auction_support {
                                 if (here_split != -1)
                                 {
                                     temp_file = Class1.ChangeString(temp_file, here_split, Temp_m_def[i], Temp_m_in_def[i]);
-                                    i = 0;
+                                    i = -1;
                                 }
                             }
 						    output_text+=temp_file;
@@ -1726,7 +1726,7 @@ namespace auction_support {
                 if (here_split != -1)
                 {
                     temp_subject = Class1.ChangeString(temp_subject, here_split, change_str[i], change_str_in[i]);
-                    i = 0;
+                    i = -1;
                 }
             }
             string temp_subject_title = "";

@@ -2806,8 +2806,8 @@ namespace auction_support
 			for ( int i=1; i <= fromToMax; i++ ) {
 				if ( From != "北海道" && From != "沖縄" ) {
 					city[ i ] = city[ i ].Replace(From + ",", "" );
-					city[ i ] = city[ i ].Substring( 0, city[ i ].Length - 1 );
 				}
+				city[ i ] = city[ i ].Substring( 0, city[ i ].Length - 1 );
 			}
 
 			if ( cmbbox_size <= 0 ) {

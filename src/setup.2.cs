@@ -379,5 +379,210 @@ namespace auction_support
 		{
 			this.Close();
 		}
+
+		/// <summary>
+		/// 設定ファイルを読み込み、各コントロールに設定する
+		/// </summary>
+		private void OpenFile(string path)
+		{
+			string line, key, value;
+			int idx;
+			Control[] ctrl;
+
+			if(!File.Exists(path))
+			{
+				return;
+			}
+
+			StreamReader objStreamReader;
+			objStreamReader = new StreamReader(path, System.Text.Encoding.GetEncoding(932));
+			while((line = objStreamReader.ReadLine()) != null)
+			{
+				idx = line.IndexOf('=');
+				if(idx <= 0) continue;
+				key		= line.Substring(0, idx);
+				value	= line.Substring(idx + 1);
+
+				// コントロール名と異なるキー
+				if(key == "auction_site")
+				{
+					this.rdo_yahoo.Checked	= (value == "yahoo");
+					this.rdo_dena.Checked	= (value != "yahoo");
+					continue;
+				}
+				else if(key == "MailProgPath00"){ MailPath00 = value; continue; }
+				else if(key == "MailProgPath01"){ MailPath01 = value; continue; }
+				else if(key == "MailProgPath02"){ MailPath02 = value; continue; }
+				else if(key == "MailProgPath03"){ MailPath03 = value; continue; }
+				else if(key == "bgcolor" || key == "title_bgcolor" || key == "title_color" || key == "design_file_name"
+					|| key == "MngFileDir" || key == "MngTemplateFile" || key == "IniFileDir") key = "txt_" + key;
+				else if(key == "IniFile") key = "txtInifile";
+				else if(key == "ChkboxPriorityGeneral") key = "chkbox_priority_general";
+				else if(key == "cmbMailPriority") key = "cmbMailPtiority";
+				else if(key.EndsWith(".checked")) key = key.Substring(0, key.Length - 8);
+
+				ctrl = this.Controls.Find(key, true);
+				if(ctrl.Length == 0) continue;
+
+				if(ctrl[0] is CheckBox)
+				{
+					((CheckBox)ctrl[0]).Checked = (value == "True");
+				}
+				else if(ctrl[0] is ComboBox)
+				{
+					((ComboBox)ctrl[0]).SelectedIndex = int.Parse(value);
+				}
+				else if(ctrl[0] is TextBox)
+				{
+					if(key == "txtPopPassword" || key == "txtYahooPassword") value = Class1.PasswordEndec(value);
+					else if(((TextBox)ctrl[0]).Multiline) value = Class1.sltxt_to_mltxt(value);
+					ctrl[0].Text = value;
+				}
+			}
+			objStreamReader.Close();
+		}
+
+		private void cmbMailProg_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			if(cmbMailProg.SelectedIndex == 0) txtMailProgPath.Text = MailPath00;
+			else if(cmbMailProg.SelectedIndex == 1) txtMailProgPath.Text = MailPath01;
+			else if(cmbMailProg.SelectedIndex == 2) txtMailProgPath.Text = MailPath02;
+			else if(cmbMailProg.SelectedIndex == 3) txtMailProgPath.Text = MailPath03;
+		}
+
+		private void btnMailProPath_Click(object sender, System.EventArgs e)
+		{
+			//ファイルダイアログ
+			OpenFileDialog open = new OpenFileDialog();
+			open.Filter = "実行ファイル(*.exe)|*.exe|すべてのファイル(*.*)|*.*";
+			if(open.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			txtMailProgPath.Text = open.FileName;
+			if(cmbMailProg.SelectedIndex == 0) MailPath00 = open.FileName;
+			else if(cmbMailProg.SelectedIndex == 1) MailPath01 = open.FileName;
+			else if(cmbMailProg.SelectedIndex == 2) MailPath02 = open.FileName;
+			else if(cmbMailProg.SelectedIndex == 3) MailPath03 = open.FileName;
+		}
+
+		// 呼び出し元ウィンドウのサイズ
+		private void btnGetSize_Click(object sender, System.EventArgs e)
+		{
+			txtSizeX.Text = SizeX;
+			txtSizeY.Text = SizeY;
+		}
+
+		// 呼び出し元ウィンドウの位置
+		private void btnGetPosition_Click(object sender, System.EventArgs e)
+		{
+			txtPositionX.Text = this.Owner.Left.ToString();
+			txtPositionY.Text = this.Owner.Top.ToString();
+		}
+
+		private void btn_design_file_name_Click(object sender, System.EventArgs e)
+		{
+			//ファイルダイアログ
+			OpenFileDialog open = new OpenFileDialog();
+			open.InitialDirectory = Application.StartupPath + @"\design_file";
+			open.Filter = "デザインファイル(*.asd)|*.asd|すべてのファイル(*.*)|*.*";
+			if(open.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			txt_design_file_name.Text = open.FileName;
+		}
+
+		private void btn_IniFileDir_Click(object sender, System.EventArgs e)
+		{
+			//フォルダダイアログ
+			FolderBrowserDialog folder = new FolderBrowserDialog();
+			folder.SelectedPath = txt_IniFileDir.Text;
+			if(folder.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			txt_IniFileDir.Text = folder.SelectedPath;
+		}
+
+		private void btn_MngFileDir_Click(object sender, System.EventArgs e)
+		{
+			//フォルダダイアログ
+			FolderBrowserDialog folder = new FolderBrowserDialog();
+			folder.SelectedPath = txt_MngFileDir.Text;
+			if(folder.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			txt_MngFileDir.Text = folder.SelectedPath;
+		}
+
+		private void btn_MngTemplateFile_Click(object sender, System.EventArgs e)
+		{
+			//ファイルダイアログ
+			OpenFileDialog open = new OpenFileDialog();
+			open.InitialDirectory = Application.StartupPath + @"\manage_file";
+			open.Filter = "管理ファイル(*.asmn)|*.asmn|すべてのファイル(*.*)|*.*";
+			if(open.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			txt_MngTemplateFile.Text = open.FileName;
+		}
+
+		private void btnInifile_Click(object sender, System.EventArgs e)
+		{
+			//ファイルダイアログ
+			OpenFileDialog open = new OpenFileDialog();
+			if(txt_IniFileDir.Text != "")
+			{
+				open.InitialDirectory = txt_IniFileDir.Text;
+			}
+			open.Filter = "Auction Support Format(*.acs)|*.acs|すべてのファイル(*.*)|*.*";
+			if(open.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			txtInifile.Text = open.FileName;
+		}
+
+		// 設定ファイルを選んで読み込む
+		private void btn_file_open_Click(object sender, System.EventArgs e)
+		{
+			//ファイルダイアログ
+			OpenFileDialog open = new OpenFileDialog();
+			open.InitialDirectory = Application.StartupPath;
+			open.Filter = "設定ファイル(*.ini)|*.ini|すべてのファイル(*.*)|*.*";
+			if(open.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			OpenFile(open.FileName);
+			cmbMailProg_SelectedIndexChanged(null,null);
+		}
+
+		// 振込先・出品者情報のクリア
+		private void btn_data_clear_Click(object sender, System.EventArgs e)
+		{
+			group_data_clear(groupBox8);
+			group_data_clear(groupBox9);
+			group_data_clear(groupBox10);
+		}
+
+		// 支払方法案内のクリア
+		private void btn_data_clear_form_Click(object sender, System.EventArgs e)
+		{
+			group_data_clear(groupBox3);
+		}
+
+		private void group_data_clear(GroupBox group)
+		{
+			foreach(Control ctrl in group.Controls)
+			{
+				if(ctrl is TextBox) ctrl.Text = "";
+				else if(ctrl is CheckBox) ((CheckBox)ctrl).Checked = false;
+				else if(ctrl is ComboBox) ((ComboBox)ctrl).SelectedIndex = 0;
+			}
+		}
 	}
 }
