@@ -41,12 +41,23 @@ namespace auction_support.Tests
 
 		public static T Get<T>(object target, string name)
 		{
-			return (T)target.GetType().GetField(name, All).GetValue(target);
+			return (T)Field(target, name).GetValue(target);
 		}
 
 		public static void Set(object target, string name, object value)
 		{
-			target.GetType().GetField(name, All).SetValue(target, value);
+			Field(target, name).SetValue(target, value);
+		}
+
+		// 基底クラスの非公開フィールドも探す
+		private static FieldInfo Field(object target, string name)
+		{
+			for (Type t = target.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo field = t.GetField(name, All);
+				if (field != null) return field;
+			}
+			throw new MissingFieldException(target.GetType().Name, name);
 		}
 
 		// action の間に開いたモーダル画面を、開いた順に answers で処理する (答えが尽きたら閉じる)。
@@ -95,7 +106,7 @@ namespace auction_support.Tests
 		{
 			return delegate(Form f)
 			{
-				object dialog = f.GetType().GetField("owner", All).GetValue(f);
+				object dialog = Get<object>(f, "owner");
 				Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
 				Get<Button>(dialog, "openSaveButton").PerformClick();
 			};
