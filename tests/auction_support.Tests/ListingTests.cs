@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,27 +19,6 @@ namespace auction_support.Tests
 			saved = File.Exists(Ini) ? File.ReadAllText(Ini, Ui.Sjis) : null;
 			File.WriteAllText(Ini, "auction_site=dena\r\nbgcolor=#FFFFFF\r\ntitle_bgcolor=#600000\r\ntitle_color=#FFFFFF\r\ncmbboxPRType=0\r\n" + settings, Ui.Sjis);
 			return Ui.Start();
-		}
-
-		// ファイルダイアログにパスを入れて開くを押す答え (Ui.FilePath は FileDialog の基底クラスの欄を探さないので、基底までたどる)
-		private static Action<Form> OpenPath(string path)
-		{
-			return delegate(Form f)
-			{
-				object dialog = Field(f, "owner");
-				((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;
-				((Button)Field(dialog, "openSaveButton")).PerformClick();
-			};
-		}
-
-		private static object Field(object target, string name)
-		{
-			for (Type t = target.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				if (field != null) return field.GetValue(target);
-			}
-			throw new MissingFieldException(target.GetType().Name, name);
 		}
 
 		private static void Restore(string saved)
@@ -120,7 +98,7 @@ namespace auction_support.Tests
 				Assert.Equal("出品フォーム作成 - AuctionSupport|指定のデザインファイルがみつかりません。\n" + missing + " であっているか確認してください。", seen[0]);
 
 				// 参照で選んだデザインファイルでプレビュー画面が開き、コピーでクリップボードへ
-				Ui.Modal(delegate { Ui.Get<Button>(form, "btnDesignFile").PerformClick(); }, OpenPath(own));
+				Ui.Modal(delegate { Ui.Get<Button>(form, "btnDesignFile").PerformClick(); }, Ui.FilePath(own));
 				Assert.Equal(own, Ui.Get<TextBox>(form, "txtDesignfile").Text);
 				string shown = null;
 				seen = Exhibit(form, Ui.Then(delegate(Form f)
