@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -23,7 +22,7 @@ namespace auction_support.Tests
 			try
 			{
 				Fill(form);
-				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "menu_file_save_as").PerformClick(); }, FilePath(path));
+				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "menu_file_save_as").PerformClick(); }, Ui.FilePath(path));
 				Assert.Equal("AuctionSupport - [item.acs]", form.Text);
 
 				// 保存済みなので確認なしで既定値に戻る
@@ -34,7 +33,7 @@ namespace auction_support.Tests
 				Assert.True(Ui.Get<RadioButton>(form, "rdoNone").Checked);
 				Assert.Equal(0, Ui.Get<ComboBox>(form, "cmbbox_deliver_corp_copy").SelectedIndex);
 
-				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "menu_file_open").PerformClick(); }, FilePath(path));
+				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "menu_file_open").PerformClick(); }, Ui.FilePath(path));
 				Filled(form);
 				Assert.Equal("AuctionSupport - [item.acs]", form.Text);
 
@@ -69,7 +68,7 @@ namespace auction_support.Tests
 				Assert.Equal(2, seen.Count);
 				Assert.Equal("品物", name.Text);
 
-				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "menu_file_cleate").PerformClick(); }, Ui.Press("Yes"), FilePath(path));
+				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "menu_file_cleate").PerformClick(); }, Ui.Press("Yes"), Ui.FilePath(path));
 				Assert.Contains("txt_item_name=品物\r\n", File.ReadAllText(path, Ui.Sjis));
 				Assert.Equal("", name.Text);
 				Assert.Equal("AuctionSupport - [新規ファイル]", form.Text);
@@ -171,19 +170,6 @@ namespace auction_support.Tests
 			Assert.Equal(2, Ui.Get<ComboBox>(form, "cmbbox_bank_kind2").SelectedIndex);
 			Assert.Equal(2, Ui.Get<ComboBox>(form, "cmbbox_deliver_corp_copy").SelectedIndex);
 			Assert.Equal(9, Ui.Get<ComboBox>(form, "cmbbox_deliver_size_copy").SelectedIndex);
-		}
-
-		// ファイルダイアログにパスを入れて開く/保存を押す (Ui.FilePath は派生型から FileDialog の非公開フィールドを探せない)
-		private static Action<Form> FilePath(string path)
-		{
-			return delegate(Form f)
-			{
-				object dialog = Ui.Get<object>(f, "owner");
-				FieldInfo name = typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic);
-				FieldInfo button = typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic);
-				((ComboBox)name.GetValue(dialog)).Text = path;
-				((Button)button.GetValue(dialog)).PerformClick();
-			};
 		}
 
 		private static string Fresh(string name)
