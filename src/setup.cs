@@ -932,6 +932,8 @@ namespace auction_support
 			//
 			// chkbox_toolbar
 			//
+			this.chkbox_toolbar.Checked = true;
+			this.chkbox_toolbar.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.chkbox_toolbar.Location = new System.Drawing.Point(8, 44);
 			this.chkbox_toolbar.Name = "chkbox_toolbar";
 			this.chkbox_toolbar.Size = new System.Drawing.Size(296, 20);

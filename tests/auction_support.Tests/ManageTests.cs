@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -26,7 +25,7 @@ namespace auction_support.Tests
 			{
 				Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage4");
 				// 参照で管理ファイルを選ぶ
-				Ui.Modal(delegate { Ui.Get<Button>(form, "btn_MngTemplateFile").PerformClick(); }, OpenPath(file));
+				Ui.Modal(delegate { Ui.Get<Button>(form, "btn_MngTemplateFile").PerformClick(); }, Ui.FilePath(file));
 				Assert.Equal(file, Ui.Get<TextBox>(form, "txt_MngTemplateFile").Text);
 
 				// 完了の印: 日付が空なら今日が入り、入っていればそのまま
@@ -41,7 +40,7 @@ namespace auction_support.Tests
 				Ui.Get<TextBox>(form, "txt_item_name").Text = "テスト商品\r\n2行目";
 				Ui.Get<TextBox>(form, "txt_bidder_name").Text = "山田 太郎";
 				Ui.Get<TextBox>(form, "txt_bidder_price").Text = "1500";
-				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "menu_file_save_as").PerformClick(); }, OpenPath(acs));
+				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "menu_file_save_as").PerformClick(); }, Ui.FilePath(acs));
 				Ui.Get<Button>(form, "btnCSV").PerformClick();
 				Ui.Get<TextBox>(form, "txt_bidder_name").Text = "佐藤 花子";
 				Ui.Get<TextBox>(form, "txt_bidder_price").Text = "12800";
@@ -198,19 +197,6 @@ namespace auction_support.Tests
 				if (saved != null) File.WriteAllBytes(ini, saved);
 				else File.Delete(ini);
 			}
-		}
-
-		// ファイルダイアログにパスを入れて開く/保存を押す答え (Ui.FilePath は欄とボタンを OpenFileDialog の型で探すが、
-		// それらは基底の FileDialog の非公開フィールド)
-		private static Action<Form> OpenPath(string path)
-		{
-			return delegate(Form f)
-			{
-				BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic;
-				object dialog = f.GetType().GetField("owner", all).GetValue(f);
-				((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", all).GetValue(dialog)).Text = path;
-				((Button)typeof(FileDialog).GetField("openSaveButton", all).GetValue(dialog)).PerformClick();
-			};
 		}
 
 		// オークションID、落札者名、メールアドレス、落札金額、落札数量の欄
