@@ -39,13 +39,15 @@ start() {
 	wait_port 25 && wait_port 110
 }
 
-# プロセスを止めて、終わるまで待つ (最大 10 秒)
+# プロセスを止めて、終わるまで待つ (10 秒で終わらなければ強制終了)
 stop_pid() {
 	kill "$1" 2>/dev/null || return 0
 	for i in $(seq 1 20); do
 		kill -0 "$1" 2>/dev/null || return 0
 		sleep 0.5
 	done
+	kill -9 "$1" 2>/dev/null
+	return 0
 }
 
 stop() {
