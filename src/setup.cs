@@ -939,7 +939,6 @@ namespace auction_support
 			this.chkbox_toolbar.Size = new System.Drawing.Size(296, 20);
 			this.chkbox_toolbar.TabIndex = 2;
 			this.chkbox_toolbar.Text = "ツールバーを表示する";
-			this.chkbox_toolbar.Checked = true;
 			//
 			// label13
 			//

@@ -108,8 +108,8 @@ namespace auction_support.Tests
 				// 文字色は 7 文字入れた時点で警告
 				typed = Ui.Modal(delegate { Ui.Get<TextBox>(f, "txt_title_color").Text = "#XYZ123"; });
 				Ui.Get<TextBox>(f, "txt_title_color").Text = "#123456";
-				// 背景色の誤り (桁が多い) は 保存 で拒否され、画面は開いたまま
-				Ui.Get<TextBox>(f, "txt_bgcolor").Text = "#1020304";
+				// 背景色の誤り (16 進数でない文字) は 保存 で拒否され、画面は開いたまま
+				Ui.Get<TextBox>(f, "txt_bgcolor").Text = "#10203G";
 				saving = Ui.Modal(delegate { Ui.Get<Button>(f, "btn_save_file").PerformClick(); });
 				open = f.Visible;
 			});
