@@ -113,30 +113,27 @@ namespace auction_support.Tests
 		[Fact]
 		public void CommandLineFileIsNotReplacedByIniTemplate()
 		{
-			string ini = Path.Combine(Ui.Dir, "auction_support.ini");
-			string saved = File.Exists(ini) ? File.ReadAllText(ini, Ui.Sjis) : null;
 			string template = Fresh("template.acs");
 			string item = Fresh("cmdline.acs");
 			File.WriteAllText(template, "txt_item_name=テンプレート\r\n", Ui.Sjis);
 			File.WriteAllText(item, "txt_item_name=渡した品物\r\n", Ui.Sjis);
-			File.WriteAllText(ini, "[自動生成ファイル]\r\nauction_site=dena\r\nIniFile=" + template + "\r\n", Ui.Sjis);
-			Process program = null;
 			try
 			{
-				// ファイルなし (ランナーの引数は .acs でない): テンプレートの値で新規ファイル
-				Form1 form = Ui.Start();
-				Assert.Equal("テンプレート", Ui.Get<TextBox>(form, "txt_item_name").Text);
-				Assert.Equal("AuctionSupport - [新規ファイル]", form.Text);
-				Dispose(form);
+				Ui.WithIni("IniFile=" + template + "\r\n", delegate(Form1 form)
+				{
+					// ファイルなし (ランナーの引数は .acs でない): テンプレートの値で新規ファイル
+					Assert.Equal("テンプレート", Ui.Get<TextBox>(form, "txt_item_name").Text);
+					Assert.Equal("AuctionSupport - [新規ファイル]", form.Text);
+					Dispose(form);
 
-				// Main から起動してファイルを渡す: タイトルは渡したファイルのまま
-				program = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Ui.Dir, "auction_support.exe") + "\" \"" + item + "\"") { UseShellExecute = false });
-				Assert.Equal("AuctionSupport - [cmdline.acs]", WindowTitle("AuctionSupport - "));
+					// Main から起動してファイルを渡す: タイトルは渡したファイルのまま (設定を戻す前に終わらせる)
+					Process program = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Ui.Dir, "auction_support.exe") + "\" \"" + item + "\"") { UseShellExecute = false });
+					try { Assert.Equal("AuctionSupport - [cmdline.acs]", WindowTitle("AuctionSupport - ")); }
+					finally { if (!program.HasExited) program.Kill(); program.WaitForExit(); }
+				});
 			}
 			finally
 			{
-				if (program != null) { if (!program.HasExited) program.Kill(); program.WaitForExit(); }
-				if (saved == null) File.Delete(ini); else File.WriteAllText(ini, saved, Ui.Sjis);
 				File.Delete(template);
 				File.Delete(item);
 			}

@@ -11,21 +11,8 @@ namespace auction_support.Tests
 	/// </summary>
 	public class ListingTests
 	{
-		private static string Ini { get { return Path.Combine(Ui.Dir, "auction_support.ini"); } }
-
-		// 設定ファイルを書いてから Form1 を作る (元の設定ファイルは saved に取っておく)
-		private static Form1 StartWith(string settings, out string saved)
-		{
-			saved = File.Exists(Ini) ? File.ReadAllText(Ini, Ui.Sjis) : null;
-			File.WriteAllText(Ini, "auction_site=dena\r\nbgcolor=#FFFFFF\r\ntitle_bgcolor=#600000\r\ntitle_color=#FFFFFF\r\ncmbboxPRType=0\r\n" + settings, Ui.Sjis);
-			return Ui.Start();
-		}
-
-		private static void Restore(string saved)
-		{
-			if (saved == null) File.Delete(Ini);
-			else File.WriteAllText(Ini, saved, Ui.Sjis);
-		}
+		// どのテストの設定にも足すもの: 出品フォームの最後の PR は文の形 (Footer)
+		private const string Settings = "cmbboxPRType=0\r\n";
 
 		// 商品名・複数行の紹介・チェックした発送方法と支払方法、チェックしない項目も入れておく
 		private static void FillItem(Form1 form)
@@ -58,9 +45,7 @@ namespace auction_support.Tests
 		{
 			foreach (string design in new string[] { "0", "1" })
 			{
-				string saved;
-				Form1 form = StartWith("cmbbox_design_list=" + design + "\r\n", out saved);
-				try
+				Ui.WithIni(Settings + "cmbbox_design_list=" + design + "\r\n", delegate(Form1 form)
 				{
 					FillItem(form);
 					Assert.Empty(Exhibit(form));
@@ -76,8 +61,7 @@ namespace auction_support.Tests
 					Assert.DoesNotContain("ゆうちょ", html);
 					Assert.DoesNotContain("`", html);
 					Assert.EndsWith(Footer, html);
-				}
-				finally { form.Dispose(); Restore(saved); }
+				});
 			}
 		}
 
@@ -87,31 +71,32 @@ namespace auction_support.Tests
 			string own = Ui.Temp("own_design.asd");
 			string missing = Ui.Temp("no_such_design.asd");
 			File.WriteAllText(own, "`// 自作デザイン\r\n`def_色=#123456\r\n<p style=\"color:`色\">`商品名</p>\r\n`chk_商品紹介\r\n<p>`商品紹介</p>\r\n`chk_end\r\n`chk_定形郵便\r\n<p>`定形郵便</p>\r\n`chk_end\r\n", Ui.Sjis);
-			string saved;
-			Form1 form = StartWith("cmbbox_design_list=2\r\ndesign_file_name=" + missing + "\r\nchkBoxHtmlPreview=True\r\nchkBox_brdel=True\r\n", out saved);
 			try
 			{
-				FillItem(form);
-				// 設定のデザインファイルが無ければメッセージ
-				Assert.Equal(missing, Ui.Get<TextBox>(form, "txtDesignfile").Text);
-				List<string> seen = Exhibit(form);
-				Assert.Equal("出品フォーム作成 - AuctionSupport|指定のデザインファイルがみつかりません。\n" + missing + " であっているか確認してください。", seen[0]);
-
-				// 参照で選んだデザインファイルでプレビュー画面が開き、コピーでクリップボードへ
-				Ui.Modal(delegate { Ui.Get<Button>(form, "btnDesignFile").PerformClick(); }, Ui.FilePath(own));
-				Assert.Equal(own, Ui.Get<TextBox>(form, "txtDesignfile").Text);
-				string shown = null;
-				seen = Exhibit(form, Ui.Then(delegate(Form f)
+				Ui.WithIni(Settings + "cmbbox_design_list=2\r\ndesign_file_name=" + missing + "\r\nchkBoxHtmlPreview=True\r\nchkBox_brdel=True\r\n", delegate(Form1 form)
 				{
-					shown = f.Controls.Find("axWebBrowser1", false)[0].Controls[0].Text;
-					((Button)f.Controls.Find("btn_copy", false)[0]).PerformClick();
-				}));
-				Assert.Equal(new string[] { "出品フォームプレビュー - AuctionSupport|" }, seen);
-				// 改行削除の設定では <br> だけになる
-				Assert.Equal("<p style=\"color:#123456\">テスト商品</p><p>一行目<br>二行目</p>" + Footer, shown);
-				Assert.Equal(shown, Clipboard.GetText());
+					FillItem(form);
+					// 設定のデザインファイルが無ければメッセージ
+					Assert.Equal(missing, Ui.Get<TextBox>(form, "txtDesignfile").Text);
+					List<string> seen = Exhibit(form);
+					Assert.Equal("出品フォーム作成 - AuctionSupport|指定のデザインファイルがみつかりません。\n" + missing + " であっているか確認してください。", seen[0]);
+
+					// 参照で選んだデザインファイルでプレビュー画面が開き、コピーでクリップボードへ
+					Ui.Modal(delegate { Ui.Get<Button>(form, "btnDesignFile").PerformClick(); }, Ui.FilePath(own));
+					Assert.Equal(own, Ui.Get<TextBox>(form, "txtDesignfile").Text);
+					string shown = null;
+					seen = Exhibit(form, Ui.Then(delegate(Form f)
+					{
+						shown = f.Controls.Find("axWebBrowser1", false)[0].Controls[0].Text;
+						((Button)f.Controls.Find("btn_copy", false)[0]).PerformClick();
+					}));
+					Assert.Equal(new string[] { "出品フォームプレビュー - AuctionSupport|" }, seen);
+					// 改行削除の設定では <br> だけになる
+					Assert.Equal("<p style=\"color:#123456\">テスト商品</p><p>一行目<br>二行目</p>" + Footer, shown);
+					Assert.Equal(shown, Clipboard.GetText());
+				});
 			}
-			finally { form.Dispose(); Restore(saved); File.Delete(own); }
+			finally { File.Delete(own); }
 		}
 	}
 }

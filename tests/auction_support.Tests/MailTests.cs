@@ -11,23 +11,9 @@ namespace auction_support.Tests
 	/// </summary>
 	public class MailTests
 	{
-		private static string Ini { get { return Path.Combine(Ui.Dir, "auction_support.ini"); } }
-
-		// 設定ファイルを書いてから Form1 を作る (元の設定ファイルは saved に取っておく)
-		private static Form1 StartWith(string settings, out string saved)
-		{
-			saved = File.Exists(Ini) ? File.ReadAllText(Ini, Ui.Sjis) : null;
-			File.WriteAllText(Ini, "auction_site=dena\r\nbgcolor=#FFFFFF\r\ntitle_bgcolor=#600000\r\ntitle_color=#FFFFFF\r\n"
-				+ "cmbMailProg=0\r\ntxtSmtpServer=127.0.0.1\r\ntxtSendMailAddr=seller@example.com\r\ntxtSendMailName=出品太郎\r\n"
-				+ "txtSendMailSignature=----`出品太郎`seller@example.com\r\n" + settings, Ui.Sjis);
-			return Ui.Start();
-		}
-
-		private static void Restore(string saved)
-		{
-			if (saved == null) File.Delete(Ini);
-			else File.WriteAllText(Ini, saved, Ui.Sjis);
-		}
+		// どのテストの設定にも足すもの: 出品者のメール (送信は SMTP)
+		private const string Settings = "cmbMailProg=0\r\ntxtSmtpServer=127.0.0.1\r\ntxtSendMailAddr=seller@example.com\r\ntxtSendMailName=出品太郎\r\n"
+			+ "txtSendMailSignature=----`出品太郎`seller@example.com\r\n";
 
 		// 落札者のデータとチェックした発送方法 (ミニレター)、チェックしない発送方法も入れておく
 		private static void FillBidder(Form1 form)
@@ -57,13 +43,11 @@ namespace auction_support.Tests
 		[Fact]
 		public void GuideMailFromStandardTemplate()
 		{
-			string saved;
 			// 出品者のデータは設定から (起動時に取り込む)
-			Form1 form = StartWith("chkbox_priority=True\r\ntxt_exhibitor_nickname=seller_nick\r\n"
+			Ui.WithIni(Settings + "chkbox_priority=True\r\ntxt_exhibitor_nickname=seller_nick\r\n"
 				+ "chkbox_bank_tran_en0=True\r\ntxt_bank_name0=みずほ銀行\r\ntxt_bank_branch0=本店\r\ncmbbox_bank_kind0=1\r\ntxt_bank_account_num0=1234567\r\ntxt_bank_account_name0=シュッピン\r\n"
 				+ "chkbox_bank_tran_en1=False\r\ntxt_bank_name1=りそな銀行\r\n"
-				+ "chkbox_exhibitor_en=True\r\ntxt_exhibitor_name=出品 太郎\r\ntxt_exhibitor_address=東京都千代田区`1-1-1\r\n", out saved);
-			try
+				+ "chkbox_exhibitor_en=True\r\ntxt_exhibitor_name=出品 太郎\r\ntxt_exhibitor_address=東京都千代田区`1-1-1\r\n", delegate(Form1 form)
 			{
 				FillBidder(form);
 				string to = null, fromAddr = null, fromName = null, subject = null, body = null;
@@ -93,8 +77,7 @@ namespace auction_support.Tests
 				Assert.DoesNotContain("`", body);
 				Assert.EndsWith("* Powered by AuctionSupport\r\n* http://www.auction-tool.example/as/\r\n----\r\n出品太郎\r\nseller@example.com", body);
 				Assert.Equal(body, Clipboard.GetText());
-			}
-			finally { form.Dispose(); Restore(saved); }
+			});
 		}
 
 		[Fact]
@@ -103,25 +86,26 @@ namespace auction_support.Tests
 			// 同じ置換コードを一行に二つ書いたテンプレート (件名と本文)
 			string own = Path.Combine(Ui.Dir, "template_file", "二重置換テスト.ast");
 			File.WriteAllText(own, "`テンプレート名\r\n二重置換テスト\r\n`subject_=`ミニレター総額円/`ミニレター総額円\r\n`ミニレター総額/`ミニレター総額`\\n\r\n", Ui.Sjis);
-			string saved;
-			Form1 form = StartWith("", out saved);
 			try
 			{
-				FillBidder(form);
-				Ui.Get<TextBox>(form, "txt_bidder_price").Text = "";
-				Assert.Equal(new string[] { "未入力エラー|落札金額が未入力です。" }, CreateMail(form, "二重置換テスト"));
-
-				Ui.Get<TextBox>(form, "txt_bidder_price").Text = "1000";
-				string subject = null, body = null;
-				CreateMail(form, "二重置換テスト", Ui.Then(delegate(Form f)
+				Ui.WithIni(Settings, delegate(Form1 form)
 				{
-					subject = Ui.Get<TextBox>(f, "txtSubject").Text;
-					body = Ui.Get<TextBox>(f, "txt_guide_mail").Text;
-				}));
-				Assert.Equal("1120円/1120円", subject);
-				Assert.StartsWith("1120/1120\r\n", body);
+					FillBidder(form);
+					Ui.Get<TextBox>(form, "txt_bidder_price").Text = "";
+					Assert.Equal(new string[] { "未入力エラー|落札金額が未入力です。" }, CreateMail(form, "二重置換テスト"));
+
+					Ui.Get<TextBox>(form, "txt_bidder_price").Text = "1000";
+					string subject = null, body = null;
+					CreateMail(form, "二重置換テスト", Ui.Then(delegate(Form f)
+					{
+						subject = Ui.Get<TextBox>(f, "txtSubject").Text;
+						body = Ui.Get<TextBox>(f, "txt_guide_mail").Text;
+					}));
+					Assert.Equal("1120円/1120円", subject);
+					Assert.StartsWith("1120/1120\r\n", body);
+				});
 			}
-			finally { form.Dispose(); Restore(saved); File.Delete(own); }
+			finally { File.Delete(own); }
 		}
 	}
 }

@@ -75,8 +75,9 @@ namespace auction_support.Tests
 		[Fact]
 		public void BidderInfoThroughBidderinfoProgram()
 		{
-			WithIni("chkBidInfoCookie=True\r\ntxtYahooID=seller\r\ntxtYahooPassword=pass\r\n", delegate(Form1 form)
+			Ui.WithIni("chkBidInfoCookie=True\r\ntxtYahooID=seller\r\ntxtYahooPassword=pass\r\n", delegate(Form1 form)
 			{
+				MailTab(form);
 				Ui.Get<TextBox>(form, "TxtBidderURL").Text = "x100000002";
 				List<string> seen = Ui.Modal(delegate { Ui.Get<Button>(form, "BtnGetBidderInfo").PerformClick(); });
 				Assert.Empty(seen);
@@ -93,8 +94,9 @@ namespace auction_support.Tests
 		[Fact]
 		public void BidderInfoThroughDialog()
 		{
-			WithIni("chkBidInfoCookie=False\r\n", delegate(Form1 form)
+			Ui.WithIni("chkBidInfoCookie=False\r\n", delegate(Form1 form)
 			{
+				MailTab(form);
 				// オークションIDが空なら入力画面を開かない
 				List<string> seen = Ui.Modal(delegate { Ui.Get<Button>(form, "BtnGetBidderInfo").PerformClick(); });
 				Assert.Equal(new[] { "未入力エラー|オークションIDが未入力です。" }, seen);
@@ -177,26 +179,10 @@ namespace auction_support.Tests
 			}
 		}
 
-		// 設定 (auction_support.ini) を Form1_Load が書くものに settings を足したものにして Form1 を起動し、
-		// 案内メール作成タブで test をする。終われば設定を元に戻す
-		private static void WithIni(string settings, Action<Form1> test)
+		// 案内メール作成タブを開く (落札者情報取得はこのタブ)
+		private static void MailTab(Form1 form)
 		{
-			string ini = Path.Combine(Ui.Dir, "auction_support.ini");
-			byte[] saved = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-			File.WriteAllText(ini, "[自動生成ファイル]\r\nauction_site=dena\r\nbgcolor=#FFFFFF\r\ntitle_bgcolor=#600000\r\ntitle_color=#FFFFFF\r\n" + settings, Ui.Sjis);
-			Form1 form = null;
-			try
-			{
-				form = Ui.Start();
-				Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage3");
-				test(form);
-			}
-			finally
-			{
-				if (form != null) form.Dispose();
-				if (saved != null) File.WriteAllBytes(ini, saved);
-				else File.Delete(ini);
-			}
+			Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage3");
 		}
 
 		// オークションID、落札者名、メールアドレス、落札金額、落札数量の欄

@@ -188,29 +188,17 @@ namespace auction_support.Tests
 			return Path.Combine(dir.FullName, "stubs", name);
 		}
 
-		// 設定 (auction_support.ini) を Form1_Load が書くものに settings を足したものにして Form1 を起動し、
-		// 落札者 (宛先 to) を入れて test をする。終われば設定を元に戻す
+		// Ui.WithIni で設定に settings を足して Form1 を起動し、落札者 (宛先 to) を入れて test をする
 		private static void WithIni(string settings, string to, Action<Form1> test)
 		{
-			string ini = Path.Combine(Ui.Dir, "auction_support.ini");
-			byte[] saved = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
-			File.WriteAllText(ini, "[自動生成ファイル]\r\nauction_site=dena\r\nbgcolor=#FFFFFF\r\ntitle_bgcolor=#600000\r\ntitle_color=#FFFFFF\r\n" + settings, Ui.Sjis);
-			Form1 form = null;
-			try
+			Ui.WithIni(settings, delegate(Form1 form)
 			{
-				form = Ui.Start();
 				Ui.Get<TextBox>(form, "txt_item_name").Text = "テスト商品";
 				Ui.Get<TextBox>(form, "TxtBidderMailAddr").Text = to;
 				Ui.Get<TextBox>(form, "txt_bidder_name").Text = "山田 太郎";
 				Ui.Get<TextBox>(form, "txt_bidder_price").Text = "1500";
 				test(form);
-			}
-			finally
-			{
-				if (form != null) form.Dispose();
-				if (saved != null) File.WriteAllBytes(ini, saved);
-				else File.Delete(ini);
-			}
+			});
 		}
 
 		// 案内メール作成ボタンでメール画面 (Form3) を開き、act をしてから閉じるボタンで閉じる

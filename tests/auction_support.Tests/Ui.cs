@@ -27,6 +27,27 @@ namespace auction_support.Tests
 			return form;
 		}
 
+		// 設定 (auction_support.ini) を Form1_Load が書くものに settings を足したものにして Form1 を起動し、
+		// test をする。終われば画面を破棄し、設定を元に戻す (なかったら消す)
+		public static void WithIni(string settings, Action<Form1> test)
+		{
+			string ini = Path.Combine(Dir, "auction_support.ini");
+			byte[] saved = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
+			File.WriteAllText(ini, "[自動生成ファイル]\r\nauction_site=dena\r\nbgcolor=#FFFFFF\r\ntitle_bgcolor=#600000\r\ntitle_color=#FFFFFF\r\n" + settings, Sjis);
+			Form1 form = null;
+			try
+			{
+				form = Start();
+				test(form);
+			}
+			finally
+			{
+				if (form != null) form.Dispose();
+				if (saved != null) File.WriteAllBytes(ini, saved);
+				else File.Delete(ini);
+			}
+		}
+
 		public static object Call(object target, string name, params object[] args)
 		{
 			try { return target.GetType().GetMethod(name, All).Invoke(target, args); }
