@@ -1798,6 +1798,7 @@ namespace auction_support {
             sw_send.Close();
 			Form3 sub = new Form3();
 			sub.ShowDialog(this);
+			sub.Dispose();
 		}
 	}
 }

@@ -503,6 +503,7 @@ namespace auction_support
 				pop_auth pa;
 				pa = new pop_auth();
 				pa.ShowDialog(this);
+				pa.Dispose();
 
 				StreamReader txtpa;
 

@@ -239,6 +239,7 @@ namespace auction_support
             {
                 PasswordInput dlg = new PasswordInput();
                 dlg.ShowDialog(this);
+                dlg.Dispose();
 
                 // ファイルを読込、パスワードを取得する。
                 try

@@ -90,6 +90,7 @@ namespace auction_support.Tests
 					{
 						Ui.Get<TextBox>(p, "txt_password").Text = "bidpass";
 						Ui.Get<Button>(p, "btn_ok").PerformClick();
+						closed.Add(p);
 					}))));
 				});
 			});
@@ -208,20 +209,22 @@ namespace auction_support.Tests
 			Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage3");
 			List<string> seen = Ui.Modal(delegate { Ui.Get<Button>(form, "btn_guide_mail_create").PerformClick(); },
 				Ui.Then(delegate(Form f) { act(f); Ui.Get<Button>(f, "btn_close").PerformClick(); window = f; }));
-			if (window != null) window.Dispose();
 			Assert.Equal(new[] { "案内メール - AuctionSupport|" }, seen);
+			// 閉じたメール画面はプログラムが破棄している
+			Assert.True(window.IsDisposed);
 		}
 
 		// メール画面のメール送信を押し、その間に開いた画面に answers で答える
 		private static List<string> Send(Form f, params Action<Form>[] answers)
 		{
 			List<string> seen = Ui.Modal(delegate { Ui.Get<Button>(f, "btnSendMail").PerformClick(); }, answers);
-			foreach (Form done in closed) done.Dispose();
+			Form[] shown = closed.ToArray();
 			closed.Clear();
+			foreach (Form done in shown) Assert.True(done.IsDisposed);
 			return seen;
 		}
 
-		// 閉じた POP認証の画面 (プログラムは破棄しない。送信の後で破棄する)
+		// 閉じた POP認証とパスワード入力の画面 (送信の後ではプログラムが破棄している)
 		private static readonly List<Form> closed = new List<Form>();
 
 		// POP認証の画面への答え: 通信が終わる (成功なら自分で閉じる、失敗なら閉じるボタンが使える) まで待ち、
