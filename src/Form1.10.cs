@@ -1249,7 +1249,7 @@ namespace auction_support
 		/// </summary>
 		private void menuHtmlEdit_Click(object sender, System.EventArgs e)
 		{	
-			string buf,rbuf;
+			string buf;
 			TextBox Txt;
 			Txt = (TextBox)this.ActiveControl;
 			
@@ -1269,13 +1269,7 @@ namespace auction_support
 			try
 			{
 				StreamReader sr = new StreamReader(System.IO.Path.GetTempPath()+"\\AuctionSupport_HtmlEditotFile.tmp",Encoding.GetEncoding(932));
-				while(true)
-				{
-					rbuf = sr.ReadLine();
-					if(rbuf == null)
-						break;
-					buf += rbuf + "\r\n";
-				}
+				buf = sr.ReadToEnd();
 				Txt.Text = buf;
 				sr.Close();
 				File.Delete(System.IO.Path.GetTempPath()+"\\AuctionSupport_HtmlEditotFile.tmp");

@@ -39,7 +39,11 @@ namespace auction_support
             deliver_size = size_data_test[0] + size_data_test[1] + size_data_test[2];
             txt_total_size.Text = deliver_size.ToString();
             weight_data = cmbboxWeight.Text.Replace("k", "000");
-            weight_data2 = int.Parse(weight_data);
+            if (!int.TryParse(weight_data, out weight_data2))
+            {
+                MessageBox.Show("重さデータは整数（半角）を入力してください。", "入力文字エラー", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
 
             if ((height <= 1) && (width <= SAGAWA_SIZE_300) && (length <= 23) && (weight_data2 <= 25))
             {
@@ -325,7 +329,7 @@ namespace auction_support
                 txtLTPack500.Enabled = false;
             }
 
-            thickness = int.Parse(txt_h_size.Text);
+            thickness = height;
             if ((thickness <= 3) && (length <= 34) && (deliver_size <= 61) && (weight_data2 <= 4000))
             {
                 txtLTPack350.Text = "360";
@@ -339,7 +343,7 @@ namespace auction_support
                 txtLTPack350.Enabled = false;
             }
 
-            thickness = int.Parse(txt_h_size.Text);
+            thickness = height;
             if ((thickness <= 2) && (length <= 34) && (deliver_size <= 60) && (weight_data2 <= 1000))
             {
                 txtKuronekoMail.Enabled = true;

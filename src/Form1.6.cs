@@ -1495,7 +1495,8 @@ namespace auction_support
 								"出品フォーム作成 - AuctionSupport",
 								MessageBoxButtons.OK,
 								MessageBoxIcon.Warning);
-							break;
+							before_comment = false;
+							continue;
 						}
 
 						m_def_num++;

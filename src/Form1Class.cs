@@ -695,13 +695,17 @@ namespace auction_support
 
             if (PostageCalc.CvsToInt() == false)
             {
-                // 致命的エラー
+                // 致命的エラー (読込中の変更は保存を尋ねない)
+                file_edit = false;
                 Application.Exit();
+                return;
             }
             if (mail_template_check() == false)
             {
-                // 致命的エラー
+                // 致命的エラー (読込中の変更は保存を尋ねない)
+                file_edit = false;
                 Application.Exit();
+                return;
             }
 
 

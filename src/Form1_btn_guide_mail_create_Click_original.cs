@@ -1312,7 +1312,7 @@ namespace auction_support {
 								string show_text = ("外部デザインファイルのmdef演算子に計算できない内容が含まれています。\r\n(" + hantei_temp[0] + " , " + hantei_temp[1] + ")");
                                 System.Windows.Forms.MessageBox.Show(show_text, "出品フォーム作成 - AuctionSupport",
                                        System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-								break;
+								continue;
 							}
 							hiki_n++;
 							if (hiki_n == 100) {

@@ -202,226 +202,235 @@ namespace auction_support
 
 			}
 
-			while(true) {
-				sLine = sr.ReadLine(); //CSVファイル 1行読み込み
-				nLine++;
-				if( sLine == null ) {   // EOF
-					break;
-				}
-				if ( sLine.Length > 2 &&
-					 sLine.Substring(0,2) == "//" ) {	// コメント
-					continue;
-				}
-				if ( sLine == "`yupack_cdata" ) {
-					nFile = 1;
-
-				} else if ( sLine == "`yamato_cdata" ) {
-					nFile = 3;
-
-				} else if ( sLine == "`nittsu_cdata" ) {
-					nFile = 4;
-
-				} else if ( sLine == "`sagawa_cdata" ) {
-					nFile = 5;
-
-				} else if ( sLine == "`yahoo_yupack_cdata" ) {
-					nFile = 6;
-
-				} else if ( sLine == "`yahoo_yupack_adata" ) {
-					nFile = 7;
-
-				} else if ( sLine == "`seino_cdata" ) {
-					nFile = 8;
-
-				} else if ( sLine == "`fukutsu_cdata" ) {
-					nFile = 9;
-
-				} else if ( sLine == "`yousay_yupack25_cdata") {
-					nFile = 10;
-
-				} else if ( sLine == "`okurimasu_yupack_cdata") {
-					nFile = 11;
-
-				} else if ( sLine == "`hako_cdata") {
-					nFile = 12;
-
-				} else if ( sLine == "`end_data") {
-					nFile = 0;
-					nArrayLineID   = 0;
-					nArrayMaxLine  = 0;
-
-				} else {
-					if ( sLine == "" ) {
+			try {
+				while(true) {
+					sLine = sr.ReadLine(); //CSVファイル 1行読み込み
+					nLine++;
+					if( sLine == null ) {   // EOF
+						break;
+					}
+					if ( sLine.Length > 2 &&
+						 sLine.Substring(0,2) == "//" ) {	// コメント
 						continue;
 					}
-					if ( nFile != 0 ) {
-						// 配列に格納
-						sAry = sLine.Split(',');
-						for ( int i=0; i < (sAry.Length - 1); i++) {
+					if ( sLine == "`yupack_cdata" ) {
+						nFile = 1;
 
-							if ( nFile == 1 ) { // yupack
-								if ( sAry.Length != SAGAWA_SIZE_400 ) {
-									sErrorMsg = "yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
-									sErrorMsg = "yupack_cdataの行数が13項目*7サイズ区分を超えています。\n13項目*7サイズ区分になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								YupackCostData[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`yamato_cdata" ) {
+						nFile = 3;
 
-							} else if ( nFile == 3 ) { // yamato
-								if ( sAry.Length != SAGAWA_SIZE_350 ) {
-									sErrorMsg = "yamato_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayMaxLine > SAGAWA_SIZE_280 ) {
-									sErrorMsg = "yamato_cdataの行数が12項目*6サイズ区分を超えています。\n12項目*6サイズ区分になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								yamato_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`nittsu_cdata" ) {
+						nFile = 4;
 
-							} else if ( nFile == 4 ) { // nittsu
-								if ( sAry.Length != SAGAWA_SIZE_260 ) {
-									sErrorMsg = "nittsu_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n10項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayMaxLine > 8 ) {
-									sErrorMsg = "nittsu_cdataの行数が9項目*6サイズ区分を超えています。\n9項目*6サイズ区分になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								nittsu_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`sagawa_cdata" ) {
+						nFile = 5;
 
-							} else if ( nFile == 5 ) { // sagawa
-								if ( sAry.Length !=SAGAWA_SIZE_400 ) {
-									sErrorMsg = "sagawa_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
-									sErrorMsg = "sagawa_cdataの行数が13項目*19サイズ区分を超えています。\n13項目*19サイズ区分になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								sagawa_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`yahoo_yupack_cdata" ) {
+						nFile = 6;
 
-							} else if ( nFile == 6 ) { // yahoo yupack
-								if ( sAry.Length != SAGAWA_SIZE_280 ) {
-									sErrorMsg = "yahoo_yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n11項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayLineID > 4 ) {
-									sErrorMsg = "yahoo_yupack_cdataの行数が5行を超えています。\n5行になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								YahooYupackCostData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`yahoo_yupack_adata" ) {
+						nFile = 7;
 
-							} else if ( nFile == 7 ) { // yupack area
-								if ( sAry.Length != 48 ) {
-									sErrorMsg = "yupack_adataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n48項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayLineID > 46 ) {
-									sErrorMsg = "yupack_adataの行数が47行を超えています。\n47行になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								YahooYupackAreaData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`seino_cdata" ) {
+						nFile = 8;
 
-							} else if ( nFile == 8 ) { // seino
-								if ( sAry.Length != SAGAWA_SIZE_300 ) {
-									sErrorMsg = "seino_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n12項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayMaxLine > SAGAWA_SIZE_260 ) {
-									sErrorMsg = "seino_cdataの行項目数が11項目*4サイズ区分を超えています。\n11項目*4サイズ区分になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								seino_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`fukutsu_cdata" ) {
+						nFile = 9;
 
-							} else if ( nFile == 9 ) { // fukutsu
-								if ( sAry.Length != SAGAWA_SIZE_350 ) {
-									sErrorMsg = "fukutsu_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayMaxLine > SAGAWA_SIZE_280 ) {
-									sErrorMsg = "fukutsu_cdataの行数が12項目*6サイズ区分を超えています。\n12項目*6サイズ区分になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								fukutsu_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`yousay_yupack25_cdata") {
+						nFile = 10;
 
-							} else if ( nFile == 10 ) { // yousay yupack
-								if ( sAry.Length != SAGAWA_SIZE_350 ) {
-									sErrorMsg = "yousay_yupack25_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayLineID > 4 ) {
-									sErrorMsg = "yousay_yupack25_cdataの行数が5行を超えています。\n5行になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								YousayYupackCostData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`okurimasu_yupack_cdata") {
+						nFile = 11;
 
-							} else if ( nFile == 11 ) { // okurimasu yupack
-								if ( sAry.Length != SAGAWA_SIZE_350 ) {
-									sErrorMsg = "okurimasu_yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayLineID > 4 ) {
-									sErrorMsg = "okurimasu_yupack_cdataの行数が5行を超えています。\n5行になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								OkurimasuYupackCostData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`hako_cdata") {
+						nFile = 12;
 
-							} else if ( nFile == 12 ) { // hako
-								if ( sAry.Length != SAGAWA_SIZE_400 ) {
-									sErrorMsg = "hako_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
-									sErrorMsg = "fukutsu_cdataの行数が13項目*6サイズ区分を超えています。\n13項目*6サイズ区分になるように記述してください。" ;
-									MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
-									return false;
-								}
-								hako_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+					} else if ( sLine == "`end_data") {
+						nFile = 0;
+						nArrayLineID   = 0;
+						nArrayMaxLine  = 0;
 
-							}
+					} else {
+						if ( sLine == "" ) {
+							continue;
 						}
-						// 行データ改行
-						nArrayLineID++;
+						if ( nFile != 0 ) {
+							// 配列に格納
+							sAry = sLine.Split(',');
+							for ( int i=0; i < (sAry.Length - 1); i++) {
 
-						if ( (nFile == 1 && nArrayLineID == 7) ||		// yupack
-							 (nFile == 3 && nArrayLineID == 6) ||		// yamato
-							 (nFile == 4 && nArrayLineID == 6) ||		// nittsu
-							 (nFile == 5 && nArrayLineID == 19) ||		// sagawa
-							 (nFile == 6 && nArrayLineID == 7) ||		// yahoo_yupack
-							 (nFile == 8 && nArrayLineID == 4) ||		// seino
-							 (nFile == 9 && nArrayLineID == 6) ||		// fukutsu
-							 (nFile == 10 && nArrayLineID == 9) ||	// yousay yupackback
-							 (nFile == 11 && nArrayLineID == 9) ||	// okurimasu yupackback
-							 (nFile == 12 && nArrayLineID == 6) ) {	// hako
-							nArrayLineID = 0;
-							nArrayMaxLine++;
+								if ( nFile == 1 ) { // yupack
+									if ( sAry.Length != SAGAWA_SIZE_400 ) {
+										sErrorMsg = "yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
+										sErrorMsg = "yupack_cdataの行数が13項目*7サイズ区分を超えています。\n13項目*7サイズ区分になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									YupackCostData[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 3 ) { // yamato
+									if ( sAry.Length != SAGAWA_SIZE_350 ) {
+										sErrorMsg = "yamato_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayMaxLine > SAGAWA_SIZE_280 ) {
+										sErrorMsg = "yamato_cdataの行数が12項目*6サイズ区分を超えています。\n12項目*6サイズ区分になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									yamato_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 4 ) { // nittsu
+									if ( sAry.Length != SAGAWA_SIZE_260 ) {
+										sErrorMsg = "nittsu_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n10項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayMaxLine > 8 ) {
+										sErrorMsg = "nittsu_cdataの行数が9項目*6サイズ区分を超えています。\n9項目*6サイズ区分になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									nittsu_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 5 ) { // sagawa
+									if ( sAry.Length !=SAGAWA_SIZE_400 ) {
+										sErrorMsg = "sagawa_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
+										sErrorMsg = "sagawa_cdataの行数が13項目*19サイズ区分を超えています。\n13項目*19サイズ区分になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									sagawa_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 6 ) { // yahoo yupack
+									if ( sAry.Length != SAGAWA_SIZE_280 ) {
+										sErrorMsg = "yahoo_yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n11項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayLineID > 4 ) {
+										sErrorMsg = "yahoo_yupack_cdataの行数が5行を超えています。\n5行になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									YahooYupackCostData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 7 ) { // yupack area
+									if ( sAry.Length != 48 ) {
+										sErrorMsg = "yupack_adataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n48項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayLineID > 46 ) {
+										sErrorMsg = "yupack_adataの行数が47行を超えています。\n47行になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									YahooYupackAreaData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 8 ) { // seino
+									if ( sAry.Length != SAGAWA_SIZE_300 ) {
+										sErrorMsg = "seino_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n12項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayMaxLine > SAGAWA_SIZE_260 ) {
+										sErrorMsg = "seino_cdataの行項目数が11項目*4サイズ区分を超えています。\n11項目*4サイズ区分になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									seino_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 9 ) { // fukutsu
+									if ( sAry.Length != SAGAWA_SIZE_350 ) {
+										sErrorMsg = "fukutsu_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayMaxLine > SAGAWA_SIZE_280 ) {
+										sErrorMsg = "fukutsu_cdataの行数が12項目*6サイズ区分を超えています。\n12項目*6サイズ区分になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									fukutsu_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 10 ) { // yousay yupack
+									if ( sAry.Length != SAGAWA_SIZE_350 ) {
+										sErrorMsg = "yousay_yupack25_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayLineID > 4 ) {
+										sErrorMsg = "yousay_yupack25_cdataの行数が5行を超えています。\n5行になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									YousayYupackCostData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 11 ) { // okurimasu yupack
+									if ( sAry.Length != SAGAWA_SIZE_350 ) {
+										sErrorMsg = "okurimasu_yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayLineID > 4 ) {
+										sErrorMsg = "okurimasu_yupack_cdataの行数が5行を超えています。\n5行になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									OkurimasuYupackCostData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								} else if ( nFile == 12 ) { // hako
+									if ( sAry.Length != SAGAWA_SIZE_400 ) {
+										sErrorMsg = "hako_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
+										sErrorMsg = "fukutsu_cdataの行数が13項目*6サイズ区分を超えています。\n13項目*6サイズ区分になるように記述してください。" ;
+										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+										return false;
+									}
+									hako_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
+
+								}
+							}
+							// 行データ改行
+							nArrayLineID++;
+
+							if ( (nFile == 1 && nArrayLineID == 7) ||		// yupack
+								 (nFile == 3 && nArrayLineID == 6) ||		// yamato
+								 (nFile == 4 && nArrayLineID == 6) ||		// nittsu
+								 (nFile == 5 && nArrayLineID == 19) ||		// sagawa
+								 (nFile == 6 && nArrayLineID == 7) ||		// yahoo_yupack
+								 (nFile == 8 && nArrayLineID == 4) ||		// seino
+								 (nFile == 9 && nArrayLineID == 6) ||		// fukutsu
+								 (nFile == 10 && nArrayLineID == 9) ||	// yousay yupackback
+								 (nFile == 11 && nArrayLineID == 9) ||	// okurimasu yupackback
+								 (nFile == 12 && nArrayLineID == 6) ) {	// hako
+								nArrayLineID = 0;
+								nArrayMaxLine++;
+							}
 						}
 					}
 				}
+			} catch ( FormatException ) {
+				sErrorMsg = "送料データファイルに数値でない項目があります。\n数値になるように記述してください。（" + nLine.ToString() +"行目)";
+				MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
+				return false;
+			} finally {
+				// CSVファイルClose
+				sr.Close();
 			}
 
 
@@ -2971,7 +2980,7 @@ namespace auction_support
 			FromTo[ 1 ] = HakoAreaCheck( cmbbox_to_send );
 
 			if ( cmbbox_from_send == cmbbox_to_send || cmbbox_to_send == 47) {
-				FromTo[ 0 ] = 0;
+				FromTo[ 1 ] = 0;
 			}
 
 			Array.Sort( FromTo );

@@ -505,6 +505,10 @@ namespace auction_support
             writer.Write(EndStatus);
             writer.Close();
 
+            // POP Serverとの接続を閉じる
+            if (Server != null)
+                Server.Close();
+
             // カーソルを元に戻す。
             Cursor.Current = oldCursor;
 

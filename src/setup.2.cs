@@ -39,7 +39,7 @@ namespace auction_support
 
 		private bool color_format_check(string color_text)
 		{
-			Regex regex = new Regex("^#[0-9A-Fa-f]{6}");
+			Regex regex = new Regex("^#[0-9A-Fa-f]{6}$");
 			if(!regex.IsMatch(color_text))
 			{
 				MessageBox.Show("色の設定が不正です。\n色の設定は #RRGGBB のフォーマットで入力してください。\n入力できる文字は16進数のみです。",

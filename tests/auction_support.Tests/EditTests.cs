@@ -134,7 +134,7 @@ namespace auction_support.Tests
 					Ui.Get<Button>(f, "btn_bold").PerformClick();
 					Ui.Get<Button>(f, "btn_ok").PerformClick();
 				});
-				Assert.Equal("<b>一行目</b>\r\n二行目\r\n", box.Text);   // 戻すときに最後の改行が付く
+				Assert.Equal("<b>一行目</b>\r\n二行目", box.Text);
 
 				form.ActiveControl = box;
 				Ui.Modal(delegate { Ui.Get<MenuItem>(form, "cmenuHtmlEdit").PerformClick(); }, delegate(Form f)
@@ -142,7 +142,7 @@ namespace auction_support.Tests
 					Ui.Get<TextBox>(f, "txt_html").Text = "捨てる文";
 					Ui.Get<Button>(f, "btn_cansel").PerformClick();
 				});
-				Assert.Equal("<b>一行目</b>\r\n二行目\r\n", box.Text);
+				Assert.Equal("<b>一行目</b>\r\n二行目", box.Text);
 			}
 			finally { Dispose(form); File.Delete(Ui.Temp("AuctionSupport_HtmlEditFile.tmp")); }
 		}

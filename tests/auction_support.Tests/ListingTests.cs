@@ -70,7 +70,7 @@ namespace auction_support.Tests
 		{
 			string own = Ui.Temp("own_design.asd");
 			string missing = Ui.Temp("no_such_design.asd");
-			File.WriteAllText(own, "`// 自作デザイン\r\n`def_色=#123456\r\n<p style=\"color:`色\">`商品名</p>\r\n`chk_商品紹介\r\n<p>`商品紹介</p>\r\n`chk_end\r\n`chk_定形郵便\r\n<p>`定形郵便</p>\r\n`chk_end\r\n", Ui.Sjis);
+			File.WriteAllText(own, "`// 自作デザイン\r\n`def_色=#123456\r\n`mdef_倍=`商品名*2\r\n<p style=\"color:`色\">`商品名</p>\r\n`chk_商品紹介\r\n<p>`商品紹介</p>\r\n`chk_end\r\n`chk_定形郵便\r\n<p>`定形郵便</p>\r\n`chk_end\r\n", Ui.Sjis);
 			try
 			{
 				Ui.WithIni(Settings + "cmbbox_design_list=2\r\ndesign_file_name=" + missing + "\r\nchkBoxHtmlPreview=True\r\nchkBox_brdel=True\r\n", delegate(Form1 form)
@@ -85,12 +85,14 @@ namespace auction_support.Tests
 					Ui.Modal(delegate { Ui.Get<Button>(form, "btnDesignFile").PerformClick(); }, Ui.FilePath(own));
 					Assert.Equal(own, Ui.Get<TextBox>(form, "txtDesignfile").Text);
 					string shown = null;
-					seen = Exhibit(form, Ui.Then(delegate(Form f)
+					seen = Exhibit(form, Ui.Then(delegate(Form f) { }), Ui.Then(delegate(Form f)
 					{
 						shown = f.Controls.Find("axWebBrowser1", false)[0].Controls[0].Text;
 						((Button)f.Controls.Find("btn_copy", false)[0]).PerformClick();
 					}));
-					Assert.Equal(new string[] { "出品フォームプレビュー - AuctionSupport|" }, seen);
+					// 計算できない mdef 行はメッセージを出してその行だけを飛ばす
+					Assert.Equal(new string[] { "出品フォーム作成 - AuctionSupport|外部デザインファイルのmdef演算子に計算できない内容が含まれています。\r\n(`商品名 , 2)",
+						"出品フォームプレビュー - AuctionSupport|" }, seen);
 					// 改行削除の設定では <br> だけになる
 					Assert.Equal("<p style=\"color:#123456\">テスト商品</p><p>一行目<br>二行目</p>" + Footer, shown);
 					Assert.Equal(shown, Clipboard.GetText());

@@ -85,7 +85,7 @@ namespace auction_support.Tests
 		{
 			// 同じ置換コードを一行に二つ書いたテンプレート (件名と本文)
 			string own = Path.Combine(Ui.Dir, "template_file", "二重置換テスト.ast");
-			File.WriteAllText(own, "`テンプレート名\r\n二重置換テスト\r\n`subject_=`ミニレター総額円/`ミニレター総額円\r\n`ミニレター総額/`ミニレター総額`\\n\r\n", Ui.Sjis);
+			File.WriteAllText(own, "`テンプレート名\r\n二重置換テスト\r\n`mdef_倍=`商品名*2\r\n`subject_=`ミニレター総額円/`ミニレター総額円\r\n`ミニレター総額/`ミニレター総額`\\n\r\n", Ui.Sjis);
 			try
 			{
 				Ui.WithIni(Settings, delegate(Form1 form)
@@ -96,11 +96,14 @@ namespace auction_support.Tests
 
 					Ui.Get<TextBox>(form, "txt_bidder_price").Text = "1000";
 					string subject = null, body = null;
-					CreateMail(form, "二重置換テスト", Ui.Then(delegate(Form f)
+					List<string> seen = CreateMail(form, "二重置換テスト", Ui.Then(delegate(Form f) { }), Ui.Then(delegate(Form f)
 					{
 						subject = Ui.Get<TextBox>(f, "txtSubject").Text;
 						body = Ui.Get<TextBox>(f, "txt_guide_mail").Text;
 					}));
+					// 計算できない mdef 行はメッセージを出してその行だけを飛ばし、後の件名は読む
+					Assert.Equal(new string[] { "出品フォーム作成 - AuctionSupport|外部デザインファイルのmdef演算子に計算できない内容が含まれています。\r\n(`商品名 , 2)",
+						"案内メール - AuctionSupport|" }, seen);
 					Assert.Equal("1120円/1120円", subject);
 					Assert.StartsWith("1120/1120\r\n", body);
 				});

@@ -50,6 +50,9 @@ namespace auction_support.Tests
 				// 高さが空なら計算しない
 				Assert.Equal(new[] { "未入力エラー|梱包サイズが未入力です。" }, Calc(form, "40", "30", "", "3k", 13, 0));
 				Assert.Equal("", Text(form, "txt_postpack"));
+				// 重さが整数でなければメッセージを出して計算しない
+				Assert.Equal(new[] { "入力文字エラー|重さデータは整数（半角）を入力してください。" }, Calc(form, "40", "30", "20", "1.5k", 13, 0));
+				Assert.Equal("", Text(form, "txt_postpack"));
 
 				// 40x30x20 = 90cm, 3kg, 東京 (13) → 北海道 (0)
 				Assert.Empty(Calc(form, "40", "30", "20", "3k", 13, 0));

@@ -50,6 +50,8 @@ namespace auction_support.Tests
 			// はこBOON 5kg 東京→北海道 (関東 4, 北海道 1)、同じ県内は区分 0 (県内)
 			Assert.Equal(Cell("hako_cdata", 6, 1, 1, 4), PostageCalc.HakoCost(1, 13, 0));
 			Assert.Equal(Cell("hako_cdata", 6, 0, 1, 4), PostageCalc.HakoCost(1, 13, 13));
+			// 発送先が市内 (47) でも県内の料金
+			Assert.Equal(Cell("hako_cdata", 6, 0, 1, 4), PostageCalc.HakoCost(1, 13, 47));
 		}
 
 		[Fact]

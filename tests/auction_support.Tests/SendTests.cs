@@ -243,6 +243,8 @@ namespace auction_support.Tests
 					}
 				}, answers));
 				if (f.Visible) close.PerformClick();
+				// 通信が終われば POP サーバーとの接続は閉じている
+				Assert.False(Ui.Get<System.Net.Sockets.TcpClient>(f, "Server").Connected);
 				closed.Add(f);
 			};
 		}
