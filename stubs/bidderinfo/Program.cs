@@ -1,11 +1,11 @@
 // 代用品: 落札者情報取得プログラム bidderinfo.exe
-// (Form1.10.cs BtnGetBidderInfo_Click が Application.StartupPath\bidderinfo\bidderinfo.exe として起動する)。
+// (Form1.Handlers.cs BtnGetBidderInfo_Click が Application.StartupPath\bidderinfo\bidderinfo.exe として起動する)。
 // 本物はオークションサイトにサインインして落札者を調べるが、これは同じフォルダの bidders.txt
 // (cp932、1 行に "オークションID,落札者名,メールアドレス,落札金額,落札数量"、// で始まる行は注釈) から引く。
 // 引数: -a=<オークションID> -u=<ID> -p=<パスワード> -s= -n=80 -t=50000 -c=1 -sd=TempPath -sf=<ファイル名>
 //   -sd は書き出すフォルダ (TempPath は一時フォルダ)、-sf はファイル名。-u -p -s -n -t -c は使わない。
 // 書き出すファイル (cp932、CRLF): オークションID、落札者名、メールアドレス、落札金額、落札数量 の 5 行
-// (Form1.10.cs がこの順に読む)。見つからないときは書かずに 1 を返す。
+// (Form1.Handlers.cs がこの順に読む)。見つからないときは書かずに 1 を返す。
 
 using System;
 using System.IO;
