@@ -77,7 +77,7 @@ namespace auction_support
                                                                                  "30kg以下",
                                                                                  "30kg超"});
             this.cmbbox_yupack_deliver_size_copy.Location = new System.Drawing.Point(176, 386);
-            this.cmbbox_yupack_deliver_size_copy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbbox_yupack_deliver_size_copy.MaxDropDownItems = 12;
             this.cmbbox_yupack_deliver_size_copy.Name = "cmbbox_yupack_deliver_size_copy";
             this.cmbbox_yupack_deliver_size_copy.Size = new System.Drawing.Size(88, 20);
             this.cmbbox_yupack_deliver_size_copy.TabIndex = 59;
@@ -99,7 +99,7 @@ namespace auction_support
                                                                                  "送ります.com",
                                                                                  "You say!"});
             this.cmbbox_yupack_deliver_corp_copy.Location = new System.Drawing.Point(32, 386);
-            this.cmbbox_yupack_deliver_corp_copy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbbox_yupack_deliver_corp_copy.MaxDropDownItems = 12;
             this.cmbbox_yupack_deliver_corp_copy.Name = "cmbbox_yupack_deliver_corp_copy";
             this.cmbbox_yupack_deliver_corp_copy.Size = new System.Drawing.Size(104, 20);
             this.cmbbox_yupack_deliver_corp_copy.TabIndex = 58;
@@ -165,7 +165,7 @@ namespace auction_support
                                                                      "鹿児島県",
                                                                      "沖縄県"});
             this.cmbbox_to_send_copy.Location = new System.Drawing.Point(184, 232);
-            this.cmbbox_to_send_copy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbbox_to_send_copy.MaxDropDownItems = 12;
             this.cmbbox_to_send_copy.Name = "cmbbox_to_send_copy";
             this.cmbbox_to_send_copy.Size = new System.Drawing.Size(80, 20);
             this.cmbbox_to_send_copy.TabIndex = 55;
@@ -192,7 +192,7 @@ namespace auction_support
                                                                            "25kg以下",
                                                                            "25kg超"});
             this.cmbboxYahooYupackSizeCopy.Location = new System.Drawing.Point(176, 286);
-            this.cmbboxYahooYupackSizeCopy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbboxYahooYupackSizeCopy.MaxDropDownItems = 12;
             this.cmbboxYahooYupackSizeCopy.Name = "cmbboxYahooYupackSizeCopy";
             this.cmbboxYahooYupackSizeCopy.Size = new System.Drawing.Size(88, 20);
             this.cmbboxYahooYupackSizeCopy.TabIndex = 25;
@@ -231,7 +231,7 @@ namespace auction_support
             this.txtEXPack_copy.Location = new System.Drawing.Point(184, 156);
             this.txtEXPack_copy.Name = "txtEXPack_copy";
             this.txtEXPack_copy.Size = new System.Drawing.Size(56, 19);
-            this.txtEXPack_copy.TabIndex = SAGAWA_SIZE_450;
+            this.txtEXPack_copy.TabIndex = 15;
             this.txtEXPack_copy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtEXPack_copy.TextChanged += new System.EventHandler(this.IntCheck_TextChanged);
             this.txtEXPack_copy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
@@ -242,7 +242,7 @@ namespace auction_support
             this.checkBoxEXPack.Location = new System.Drawing.Point(16, 156);
             this.checkBoxEXPack.Name = "checkBoxEXPack";
             this.checkBoxEXPack.Size = new System.Drawing.Size(104, 19);
-            this.checkBoxEXPack.TabIndex = SAGAWA_SIZE_400;
+            this.checkBoxEXPack.TabIndex = 14;
             this.checkBoxEXPack.Text = "EXPACK500";
             this.checkBoxEXPack.CheckedChanged += new System.EventHandler(this.file_edit_TextChanged);
             // 
@@ -252,7 +252,7 @@ namespace auction_support
             this.txtMailBin_Copy.Location = new System.Drawing.Point(184, 176);
             this.txtMailBin_Copy.Name = "txtMailBin_Copy";
             this.txtMailBin_Copy.Size = new System.Drawing.Size(56, 19);
-            this.txtMailBin_Copy.TabIndex = SAGAWA_SIZE_550;
+            this.txtMailBin_Copy.TabIndex = 17;
             this.txtMailBin_Copy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMailBin_Copy.TextChanged += new System.EventHandler(this.IntCheck_TextChanged);
             this.txtMailBin_Copy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
@@ -292,7 +292,7 @@ namespace auction_support
                                                                           "西濃運輸",
                                                                           "福通PARCEL1"});
             this.cmbbox_deliver_corp_copy.Location = new System.Drawing.Point(32, 312);
-            this.cmbbox_deliver_corp_copy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbbox_deliver_corp_copy.MaxDropDownItems = 12;
             this.cmbbox_deliver_corp_copy.Name = "cmbbox_deliver_corp_copy";
             this.cmbbox_deliver_corp_copy.Size = new System.Drawing.Size(104, 20);
             this.cmbbox_deliver_corp_copy.TabIndex = 27;
@@ -350,7 +350,7 @@ namespace auction_support
                                                                        "鹿児島県",
                                                                        "沖縄県"});
             this.cmbbox_from_send_copy.Location = new System.Drawing.Point(48, 232);
-            this.cmbbox_from_send_copy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbbox_from_send_copy.MaxDropDownItems = 12;
             this.cmbbox_from_send_copy.Name = "cmbbox_from_send_copy";
             this.cmbbox_from_send_copy.Size = new System.Drawing.Size(80, 20);
             this.cmbbox_from_send_copy.TabIndex = 21;
@@ -368,7 +368,7 @@ namespace auction_support
                                                                             "25kg以下",
                                                                             "25kg超"});
             this.cmbbox_deliver_weight_copy.Location = new System.Drawing.Point(176, 336);
-            this.cmbbox_deliver_weight_copy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbbox_deliver_weight_copy.MaxDropDownItems = 12;
             this.cmbbox_deliver_weight_copy.Name = "cmbbox_deliver_weight_copy";
             this.cmbbox_deliver_weight_copy.Size = new System.Drawing.Size(88, 20);
             this.cmbbox_deliver_weight_copy.TabIndex = 29;
@@ -386,7 +386,7 @@ namespace auction_support
                                                                           "160cm以下",
                                                                           "160cm超"});
             this.cmbbox_deliver_size_copy.Location = new System.Drawing.Point(176, 312);
-            this.cmbbox_deliver_size_copy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbbox_deliver_size_copy.MaxDropDownItems = 12;
             this.cmbbox_deliver_size_copy.Name = "cmbbox_deliver_size_copy";
             this.cmbbox_deliver_size_copy.Size = new System.Drawing.Size(88, 20);
             this.cmbbox_deliver_size_copy.TabIndex = 28;
@@ -405,7 +405,7 @@ namespace auction_support
                                                                          "170cm以下",
                                                                          "170cm超"});
             this.cmbbox_yupack_size_copy.Location = new System.Drawing.Point(176, 260);
-            this.cmbbox_yupack_size_copy.MaxDropDownItems = SAGAWA_SIZE_300;
+            this.cmbbox_yupack_size_copy.MaxDropDownItems = 12;
             this.cmbbox_yupack_size_copy.Name = "cmbbox_yupack_size_copy";
             this.cmbbox_yupack_size_copy.Size = new System.Drawing.Size(88, 20);
             this.cmbbox_yupack_size_copy.TabIndex = 23;
@@ -426,7 +426,7 @@ namespace auction_support
             this.txt_general_register_copy.Location = new System.Drawing.Point(184, 136);
             this.txt_general_register_copy.Name = "txt_general_register_copy";
             this.txt_general_register_copy.Size = new System.Drawing.Size(56, 19);
-            this.txt_general_register_copy.TabIndex = SAGAWA_SIZE_350;
+            this.txt_general_register_copy.TabIndex = 13;
             this.txt_general_register_copy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txt_general_register_copy.TextChanged += new System.EventHandler(this.IntCheck_TextChanged);
             this.txt_general_register_copy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
@@ -458,7 +458,7 @@ namespace auction_support
             this.chkbox_general_register.Location = new System.Drawing.Point(16, 136);
             this.chkbox_general_register.Name = "chkbox_general_register";
             this.chkbox_general_register.Size = new System.Drawing.Size(104, 19);
-            this.chkbox_general_register.TabIndex = SAGAWA_SIZE_300;
+            this.chkbox_general_register.TabIndex = 12;
             this.chkbox_general_register.Text = "一般書留";
             this.chkbox_general_register.CheckedChanged += new System.EventHandler(this.file_edit_TextChanged);
             // 
@@ -529,7 +529,7 @@ namespace auction_support
             this.label1.Location = new System.Drawing.Point(240, 16);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(24, 19);
-            this.label1.TabIndex = SAGAWA_SIZE_450;
+            this.label1.TabIndex = 15;
             this.label1.Text = "円";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -538,7 +538,7 @@ namespace auction_support
             this.label21.Location = new System.Drawing.Point(240, 36);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(24, 19);
-            this.label21.TabIndex = SAGAWA_SIZE_450;
+            this.label21.TabIndex = 15;
             this.label21.Text = "円";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -547,7 +547,7 @@ namespace auction_support
             this.label22.Location = new System.Drawing.Point(240, 56);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(24, 19);
-            this.label22.TabIndex = SAGAWA_SIZE_450;
+            this.label22.TabIndex = 15;
             this.label22.Text = "円";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -556,7 +556,7 @@ namespace auction_support
             this.label23.Location = new System.Drawing.Point(240, 76);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(24, 19);
-            this.label23.TabIndex = SAGAWA_SIZE_450;
+            this.label23.TabIndex = 15;
             this.label23.Text = "円";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -781,7 +781,7 @@ namespace auction_support
             this.chkbox_item_condition.Location = new System.Drawing.Point(16, 232);
             this.chkbox_item_condition.Name = "chkbox_item_condition";
             this.chkbox_item_condition.Size = new System.Drawing.Size(88, 19);
-            this.chkbox_item_condition.TabIndex = SAGAWA_SIZE_450;
+            this.chkbox_item_condition.TabIndex = 15;
             this.chkbox_item_condition.Text = "商品の状態";
             this.chkbox_item_condition.CheckedChanged += new System.EventHandler(this.file_edit_TextChanged);
             // 
@@ -814,7 +814,7 @@ namespace auction_support
             this.txt_item_size.Name = "txt_item_size";
             this.txt_item_size.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txt_item_size.Size = new System.Drawing.Size(440, 32);
-            this.txt_item_size.TabIndex = SAGAWA_SIZE_300;
+            this.txt_item_size.TabIndex = 12;
             this.txt_item_size.TextChanged += new System.EventHandler(this.file_edit_TextChanged);
             this.txt_item_size.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
             // 
@@ -866,7 +866,7 @@ namespace auction_support
             this.txt_item_introduction.Name = "txt_item_introduction";
             this.txt_item_introduction.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txt_item_introduction.Size = new System.Drawing.Size(440, 112);
-            this.txt_item_introduction.TabIndex = SAGAWA_SIZE_400;
+            this.txt_item_introduction.TabIndex = 14;
             this.txt_item_introduction.TextChanged += new System.EventHandler(this.file_edit_TextChanged);
             this.txt_item_introduction.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
             // 
@@ -884,7 +884,7 @@ namespace auction_support
             this.chkbox_item_introduction.Location = new System.Drawing.Point(16, 120);
             this.chkbox_item_introduction.Name = "chkbox_item_introduction";
             this.chkbox_item_introduction.Size = new System.Drawing.Size(88, 19);
-            this.chkbox_item_introduction.TabIndex = SAGAWA_SIZE_350;
+            this.chkbox_item_introduction.TabIndex = 13;
             this.chkbox_item_introduction.Text = "商品の紹介";
             this.chkbox_item_introduction.CheckedChanged += new System.EventHandler(this.file_edit_TextChanged);
             // 
@@ -908,7 +908,7 @@ namespace auction_support
             this.txt_attention.Name = "txt_attention";
             this.txt_attention.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txt_attention.Size = new System.Drawing.Size(440, 36);
-            this.txt_attention.TabIndex = SAGAWA_SIZE_600;
+            this.txt_attention.TabIndex = 18;
             this.txt_attention.TextChanged += new System.EventHandler(this.file_edit_TextChanged);
             this.txt_attention.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
             // 
@@ -917,7 +917,7 @@ namespace auction_support
             this.chkbox_attention.Location = new System.Drawing.Point(16, 264);
             this.chkbox_attention.Name = "chkbox_attention";
             this.chkbox_attention.Size = new System.Drawing.Size(88, 19);
-            this.chkbox_attention.TabIndex = SAGAWA_SIZE_550;
+            this.chkbox_attention.TabIndex = 17;
             this.chkbox_attention.Text = "その他注意";
             this.chkbox_attention.CheckedChanged += new System.EventHandler(this.file_edit_TextChanged);
             // 
@@ -1233,7 +1233,7 @@ namespace auction_support
             this.cmbbox_bank_kind2.Location = new System.Drawing.Point(248, 88);
             this.cmbbox_bank_kind2.Name = "cmbbox_bank_kind2";
             this.cmbbox_bank_kind2.Size = new System.Drawing.Size(56, 20);
-            this.cmbbox_bank_kind2.TabIndex = SAGAWA_SIZE_450;
+            this.cmbbox_bank_kind2.TabIndex = 15;
             this.cmbbox_bank_kind2.SelectedIndexChanged += new System.EventHandler(this.file_edit_TextChanged);
             // 
             // chkbox_bank_tran_en2
@@ -1241,7 +1241,7 @@ namespace auction_support
             this.chkbox_bank_tran_en2.Location = new System.Drawing.Point(8, 88);
             this.chkbox_bank_tran_en2.Name = "chkbox_bank_tran_en2";
             this.chkbox_bank_tran_en2.Size = new System.Drawing.Size(24, 19);
-            this.chkbox_bank_tran_en2.TabIndex = SAGAWA_SIZE_300;
+            this.chkbox_bank_tran_en2.TabIndex = 12;
             this.chkbox_bank_tran_en2.CheckedChanged += new System.EventHandler(this.file_edit_TextChanged);
             // 
             // txt_bank_name2
@@ -1250,7 +1250,7 @@ namespace auction_support
             this.txt_bank_name2.Location = new System.Drawing.Point(32, 88);
             this.txt_bank_name2.Name = "txt_bank_name2";
             this.txt_bank_name2.Size = new System.Drawing.Size(104, 19);
-            this.txt_bank_name2.TabIndex = SAGAWA_SIZE_350;
+            this.txt_bank_name2.TabIndex = 13;
             this.txt_bank_name2.TextChanged += new System.EventHandler(this.file_edit_TextChanged);
             this.txt_bank_name2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
             // 
@@ -1260,7 +1260,7 @@ namespace auction_support
             this.txt_bank_branch2.Location = new System.Drawing.Point(144, 88);
             this.txt_bank_branch2.Name = "txt_bank_branch2";
             this.txt_bank_branch2.Size = new System.Drawing.Size(96, 19);
-            this.txt_bank_branch2.TabIndex = SAGAWA_SIZE_400;
+            this.txt_bank_branch2.TabIndex = 14;
             this.txt_bank_branch2.TextChanged += new System.EventHandler(this.file_edit_TextChanged);
             this.txt_bank_branch2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
             // 
@@ -1270,7 +1270,7 @@ namespace auction_support
             this.txt_bank_account_name2.Location = new System.Drawing.Point(376, 88);
             this.txt_bank_account_name2.Name = "txt_bank_account_name2";
             this.txt_bank_account_name2.Size = new System.Drawing.Size(136, 19);
-            this.txt_bank_account_name2.TabIndex = SAGAWA_SIZE_550;
+            this.txt_bank_account_name2.TabIndex = 17;
             this.txt_bank_account_name2.TextChanged += new System.EventHandler(this.file_edit_TextChanged);
             this.txt_bank_account_name2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
             // 
@@ -1319,7 +1319,7 @@ namespace auction_support
             this.chkbox_bank_tran_en3.Location = new System.Drawing.Point(8, 112);
             this.chkbox_bank_tran_en3.Name = "chkbox_bank_tran_en3";
             this.chkbox_bank_tran_en3.Size = new System.Drawing.Size(24, 19);
-            this.chkbox_bank_tran_en3.TabIndex = SAGAWA_SIZE_600;
+            this.chkbox_bank_tran_en3.TabIndex = 18;
             this.chkbox_bank_tran_en3.CheckedChanged += new System.EventHandler(this.file_edit_TextChanged);
             // 
             // txt_bank_account_num3

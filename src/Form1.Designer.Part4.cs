@@ -655,7 +655,7 @@ namespace auction_support
       this.txtGeneral_02.Name = "txtGeneral_02";
       this.txtGeneral_02.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
       this.txtGeneral_02.Size = new System.Drawing.Size(272, 32);
-      this.txtGeneral_02.TabIndex = SAGAWA_SIZE_550;
+      this.txtGeneral_02.TabIndex = 17;
       this.txtGeneral_02.TextChanged += new System.EventHandler(this.file_edit_TextChanged);
       this.txtGeneral_02.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ctrl_a_KeyDown);
       this.txtGeneral_03.ContextMenu = this.contextMenu1;
@@ -694,7 +694,7 @@ namespace auction_support
       this.chkboxGeneral_03.Location = new System.Drawing.Point(16, 312);
       this.chkboxGeneral_03.Name = "chkboxGeneral_03";
       this.chkboxGeneral_03.Size = new System.Drawing.Size(120, 19);
-      this.chkboxGeneral_03.TabIndex = SAGAWA_SIZE_600;
+      this.chkboxGeneral_03.TabIndex = 18;
       this.chkboxGeneral_03.Text = "汎用テキスト03";
       this.chkboxGeneral_03.CheckedChanged += new System.EventHandler(this.file_edit_TextChanged);
       this.chkboxGeneral_04.Location = new System.Drawing.Point(16, 352);

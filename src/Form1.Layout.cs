@@ -12,7 +12,7 @@ namespace auction_support
         private void FormSizeChange(int mode){
             if (mode == 0)
             {
-                this.AutoScaleBaseSize	= new System.Drawing.Size(5,SAGAWA_SIZE_300);
+                this.AutoScaleBaseSize	= new System.Drawing.Size(5,12);
                 this.ClientSize = new System.Drawing.Size(560, 609);
 
                 this.cmbbox_from_send.Location = new System.Drawing.Point(80, 24);

@@ -45,7 +45,7 @@ namespace auction_support
                 return;
             }
 
-            if ((height <= 1) && (width <= SAGAWA_SIZE_300) && (length <= 23) && (weight_data2 <= 25))
+            if ((height <= 1) && (width <= 12) && (length <= 23) && (weight_data2 <= 25))
             {
                 txt_mini.Enabled = true;
                 if (weight_data2 <= 25)
@@ -61,7 +61,7 @@ namespace auction_support
                 txt_mini.Enabled = false;
             }
 
-            if ((height <= 1) && (width <= SAGAWA_SIZE_300) && (length <= 23) && (weight_data2 <= 50))
+            if ((height <= 1) && (width <= 12) && (length <= 23) && (weight_data2 <= 50))
             {
                 txt_teikei.Enabled = true;
                 if (weight_data2 <= 25)
@@ -586,7 +586,7 @@ namespace auction_support
 
                 Array.Sort(year_value24);
 
-                if (((deliver_size > 160) || (weight_data2 > 30000)) && (year_value24[1] == SAGAWA_SIZE_300))
+                if (((deliver_size > 160) || (weight_data2 > 30000)) && (year_value24[1] == 12))
                 {
                     txt_sagawa.Text = "別料金";
                     txtSagawaDiv.Text = "営業店にお問合せ下さい";

@@ -120,8 +120,8 @@ namespace auction_support
             txtHakoDiv.Text = "";
 
             // 送料計算データ表1
-            cmbbox_from_send.SelectedIndex = SAGAWA_SIZE_350; // 発送元
-            cmbbox_to_send.SelectedIndex = SAGAWA_SIZE_350;   // 発送先
+            cmbbox_from_send.SelectedIndex = 13; // 発送元
+            cmbbox_to_send.SelectedIndex = 13;   // 発送先
 
             // 送料計算データ表2
             cmbboxWeight.Text = "0";
@@ -241,8 +241,8 @@ namespace auction_support
                 txt_etc_payment.Text = "";
 
             // 出品者情報 - キャリア データ
-            cmbbox_from_send_copy.SelectedIndex = SAGAWA_SIZE_350; // 発送元
-            cmbbox_to_send_copy.SelectedIndex = SAGAWA_SIZE_350;   // 発送先
+            cmbbox_from_send_copy.SelectedIndex = 13; // 発送元
+            cmbbox_to_send_copy.SelectedIndex = 13;   // 発送先
 
             // 送料計算データ表2
             cmbbox_yupack_size_copy.SelectedIndex = 0;
@@ -576,17 +576,17 @@ namespace auction_support
         {
 
             // 発送元選択リストボックス
-            cmbbox_from_send.SelectedIndex = SAGAWA_SIZE_350;   // 発送元
+            cmbbox_from_send.SelectedIndex = 13;   // 発送元
 
             // 発送先選択リストボックス
-            cmbbox_to_send.SelectedIndex = SAGAWA_SIZE_350;   // 発送先
+            cmbbox_to_send.SelectedIndex = 13;   // 発送先
 
             // コピーバックアップ処理
             // 発送元選択リストボックス
-            cmbbox_from_send_copy.SelectedIndex = SAGAWA_SIZE_350; // 発送元
+            cmbbox_from_send_copy.SelectedIndex = 13; // 発送元
 
             // 発送先選択リストボックス
-            cmbbox_to_send_copy.SelectedIndex = SAGAWA_SIZE_350;   // 発送先
+            cmbbox_to_send_copy.SelectedIndex = 13;   // 発送先
 
             // 配送方法項目選択リストボックス
             cmbbox_yupack_size_copy.SelectedIndex = 0;

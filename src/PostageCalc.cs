@@ -261,12 +261,12 @@ namespace auction_support
 							for ( int i=0; i < (sAry.Length - 1); i++) {
 
 								if ( nFile == 1 ) { // yupack
-									if ( sAry.Length != SAGAWA_SIZE_400 ) {
+									if ( sAry.Length != 14 ) {
 										sErrorMsg = "yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
 									}
-									if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
+									if ( nArrayMaxLine > 12 ) {
 										sErrorMsg = "yupack_cdataの行数が13項目*7サイズ区分を超えています。\n13項目*7サイズ区分になるように記述してください。" ;
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -274,12 +274,12 @@ namespace auction_support
 									YupackCostData[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 3 ) { // yamato
-									if ( sAry.Length != SAGAWA_SIZE_350 ) {
+									if ( sAry.Length != 13 ) {
 										sErrorMsg = "yamato_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
 									}
-									if ( nArrayMaxLine > SAGAWA_SIZE_280 ) {
+									if ( nArrayMaxLine > 11 ) {
 										sErrorMsg = "yamato_cdataの行数が12項目*6サイズ区分を超えています。\n12項目*6サイズ区分になるように記述してください。" ;
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -287,7 +287,7 @@ namespace auction_support
 									yamato_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 4 ) { // nittsu
-									if ( sAry.Length != SAGAWA_SIZE_260 ) {
+									if ( sAry.Length != 10 ) {
 										sErrorMsg = "nittsu_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n10項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -300,12 +300,12 @@ namespace auction_support
 									nittsu_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 5 ) { // sagawa
-									if ( sAry.Length !=SAGAWA_SIZE_400 ) {
+									if ( sAry.Length !=14 ) {
 										sErrorMsg = "sagawa_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
 									}
-									if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
+									if ( nArrayMaxLine > 12 ) {
 										sErrorMsg = "sagawa_cdataの行数が13項目*19サイズ区分を超えています。\n13項目*19サイズ区分になるように記述してください。" ;
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -313,7 +313,7 @@ namespace auction_support
 									sagawa_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 6 ) { // yahoo yupack
-									if ( sAry.Length != SAGAWA_SIZE_280 ) {
+									if ( sAry.Length != 11 ) {
 										sErrorMsg = "yahoo_yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n11項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -339,12 +339,12 @@ namespace auction_support
 									YahooYupackAreaData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 8 ) { // seino
-									if ( sAry.Length != SAGAWA_SIZE_300 ) {
+									if ( sAry.Length != 12 ) {
 										sErrorMsg = "seino_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n12項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
 									}
-									if ( nArrayMaxLine > SAGAWA_SIZE_260 ) {
+									if ( nArrayMaxLine > 10 ) {
 										sErrorMsg = "seino_cdataの行項目数が11項目*4サイズ区分を超えています。\n11項目*4サイズ区分になるように記述してください。" ;
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -352,12 +352,12 @@ namespace auction_support
 									seino_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 9 ) { // fukutsu
-									if ( sAry.Length != SAGAWA_SIZE_350 ) {
+									if ( sAry.Length != 13 ) {
 										sErrorMsg = "fukutsu_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
 									}
-									if ( nArrayMaxLine > SAGAWA_SIZE_280 ) {
+									if ( nArrayMaxLine > 11 ) {
 										sErrorMsg = "fukutsu_cdataの行数が12項目*6サイズ区分を超えています。\n12項目*6サイズ区分になるように記述してください。" ;
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -365,7 +365,7 @@ namespace auction_support
 									fukutsu_data[ nArrayMaxLine, nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 10 ) { // yousay yupack
-									if ( sAry.Length != SAGAWA_SIZE_350 ) {
+									if ( sAry.Length != 13 ) {
 										sErrorMsg = "yousay_yupack25_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -378,7 +378,7 @@ namespace auction_support
 									YousayYupackCostData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 11 ) { // okurimasu yupack
-									if ( sAry.Length != SAGAWA_SIZE_350 ) {
+									if ( sAry.Length != 13 ) {
 										sErrorMsg = "okurimasu_yupack_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n13項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -391,12 +391,12 @@ namespace auction_support
 									OkurimasuYupackCostData[ nArrayLineID, i ] = Convert.ToInt32( sAry[ i + 1 ] );
 
 								} else if ( nFile == 12 ) { // hako
-									if ( sAry.Length != SAGAWA_SIZE_400 ) {
+									if ( sAry.Length != 14 ) {
 										sErrorMsg = "hako_cdataの１行のデータ項目数が" + sAry.Length.ToString() +"項目となっています。\n14項目になるように記述してください。（" + nLine.ToString() +"行目)";
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
 									}
-									if ( nArrayMaxLine > SAGAWA_SIZE_300 ) {
+									if ( nArrayMaxLine > 12 ) {
 										sErrorMsg = "fukutsu_cdataの行数が13項目*6サイズ区分を超えています。\n13項目*6サイズ区分になるように記述してください。" ;
 										MessageBox.Show(sErrorMsg, "初期化処理 - AuctionSupport", MessageBoxButtons.OK, MessageBoxIcon.Error );
 										return false;
@@ -1442,10 +1442,10 @@ namespace auction_support
 
 			string costFmt;
 			int[] FromTo = new int[ 2 ];
-			int[] area_cost = new int[ SAGAWA_SIZE_400 ];
-			int[] area_cost2 = new int[ SAGAWA_SIZE_400 ];
-			string[] prefecture = new string[ SAGAWA_SIZE_400 ];
-			string[] city = new string[ SAGAWA_SIZE_400 ];
+			int[] area_cost = new int[ 14 ];
+			int[] area_cost2 = new int[ 14 ];
+			string[] prefecture = new string[ 14 ];
+			string[] city = new string[ 14 ];
 
 			prefecture[ 0 ] = frefecture1(cmbbox_from_send);
 			prefecture[ 1 ] = "北海道";
@@ -1457,10 +1457,10 @@ namespace auction_support
 			prefecture[ 7 ] = "北陸";
 			prefecture[ 8 ] = "東海";
 			prefecture[ 9 ] = "近畿";
-			prefecture[ SAGAWA_SIZE_260 ] = "中国";
-			prefecture[ SAGAWA_SIZE_280 ] = "四国";
-			prefecture[ SAGAWA_SIZE_300 ] = "九州";
-			prefecture[ SAGAWA_SIZE_350 ] = "沖縄";
+			prefecture[ 10 ] = "中国";
+			prefecture[ 11 ] = "四国";
+			prefecture[ 12 ] = "九州";
+			prefecture[ 13 ] = "沖縄";
 
 			city[ 0 ] = frefecture1(cmbbox_from_send);
 			city[ 1 ] = "北海道";
@@ -1472,10 +1472,10 @@ namespace auction_support
 			city[ 7 ] = "富山,石川,福井";
 			city[ 8 ] = "岐阜,静岡,愛知,三重";
 			city[ 9 ] = "滋賀,京都,大阪,兵庫,奈良,和歌山";
-			city[ SAGAWA_SIZE_260 ] = "鳥取,島根,岡山,広島,山口";
-			city[ SAGAWA_SIZE_280 ] = "徳島,香川,愛媛,高知";
-			city[ SAGAWA_SIZE_300 ] = "福岡,佐賀,長崎,熊本,大分,宮崎,鹿児島";
-			city[ SAGAWA_SIZE_350 ] = "沖縄";
+			city[ 10 ] = "鳥取,島根,岡山,広島,山口";
+			city[ 11 ] = "徳島,香川,愛媛,高知";
+			city[ 12 ] = "福岡,佐賀,長崎,熊本,大分,宮崎,鹿児島";
+			city[ 13 ] = "沖縄";
 
 
 			if (HTML_PrefFormat == "") {
@@ -1573,7 +1573,7 @@ namespace auction_support
 
 
 			// 送料金額の取得
-			for ( int i=0; i <= SAGAWA_SIZE_350; i++ ) {
+			for ( int i=0; i <= 13; i++ ) {
 				if ( i == 0) {
 					FromTo[ 0 ] = 0;
 					FromTo[ 1 ] = 0;
@@ -1603,7 +1603,7 @@ namespace auction_support
 
 
 			// 各地域の県名から発送元の県を除く
-			for ( int j = 1; j <= SAGAWA_SIZE_350; j++ ) {
+			for ( int j = 1; j <= 13; j++ ) {
 				switch ( j ) {
 					case 1:  // 北海道
 					case 4:  // 東京
@@ -1629,7 +1629,7 @@ namespace auction_support
 			}
 
 			if ( FormatNum == "0" ) {
-				for ( int i = 0; i <= SAGAWA_SIZE_350; i++ ) {
+				for ( int i = 0; i <= 13; i++ ) {
 					if ( area_cost[ i ] != -1 ) {
 						if ( html == 1 ) {
 							if ( i == 0 ) {
@@ -1661,13 +1661,13 @@ namespace auction_support
 			} else {
 				int keep = 0;
 
-				for ( int i=0; i <= SAGAWA_SIZE_350; i++ ) {
+				for ( int i=0; i <= 13; i++ ) {
 					area_cost2[ i ] = area_cost[ i ];
 				}
 
 				Array.Sort( area_cost2 );
 
-				for ( int i = 0; i <= SAGAWA_SIZE_350; i++ ) {
+				for ( int i = 0; i <= 13; i++ ) {
 					if ( area_cost2[ i ] != keep && area_cost2[ i ] != -1 ) {
 
 						if ( html == 1 ) {
@@ -1684,7 +1684,7 @@ namespace auction_support
 						ret += PostageCalc.FormatReplace(format, "", "", r_cost, r_total);
 
 
-						for ( int j=0; j <= SAGAWA_SIZE_350; j++ ) {
+						for ( int j=0; j <= 13; j++ ) {
 							if ( area_cost2[ i ] == area_cost[ j ] ) {
 
 								if ( html == 1 ) {
@@ -1817,7 +1817,7 @@ namespace auction_support
 			Array.Sort(FromTo);
 
 			if (corp == 0) {
-				if (cmbboxYahooYupackSizeCopy < SAGAWA_SIZE_260) {
+				if (cmbboxYahooYupackSizeCopy < 10) {
 					if ( cmbbox_to_send == 47) {
 						PureArea = 0;
 					} else {
@@ -1833,7 +1833,7 @@ namespace auction_support
 				}
 
 			} else {
-				if (cmbboxYahooYupackSizeCopy < SAGAWA_SIZE_300) {
+				if (cmbboxYahooYupackSizeCopy < 12) {
 					if ( cmbbox_to_send == 47) {
 						PureArea = 0;
 					} else {
@@ -1901,10 +1901,10 @@ namespace auction_support
 			int fromToMax = 0;
 			int di = 0;
 			int[] FromTo = new int[ 2 ];
-			int[] area_cost = new int[ SAGAWA_SIZE_350 ];
-			int[] area_cost2 = new int[ SAGAWA_SIZE_350 ];
-			string[] prefecture = new string[ SAGAWA_SIZE_350 ];
-			string[] city = new string[ SAGAWA_SIZE_350 ];
+			int[] area_cost = new int[ 13 ];
+			int[] area_cost2 = new int[ 13 ];
+			string[] prefecture = new string[ 13 ];
+			string[] city = new string[ 13 ];
 
 			int plusCost = 0;
 
@@ -1957,7 +1957,7 @@ namespace auction_support
 			}
 
 			if ( Exporter == 0 ) {
-				fromToMax = SAGAWA_SIZE_280;
+				fromToMax = 11;
 				di = PostageCalc.YamatoAreaCheck( cmbbox_from_send );
 
 				prefecture[ 0 ] = "北海道";
@@ -1970,8 +1970,8 @@ namespace auction_support
 				prefecture[ 7 ] = "関西";
 				prefecture[ 8 ] = "中国";
 				prefecture[ 9 ] = "四国";
-				prefecture[ SAGAWA_SIZE_260 ] = "九州";
-				prefecture[ SAGAWA_SIZE_280 ] = "沖縄";
+				prefecture[ 10 ] = "九州";
+				prefecture[ 11 ] = "沖縄";
 
 				city[ 0 ] = "北海道";
 				city[ 1 ] = "青森,秋田,岩手";
@@ -1983,8 +1983,8 @@ namespace auction_support
 				city[ 7 ] = "京都,滋賀,奈良,和歌山,大阪,兵庫";
 				city[ 8 ] = "岡山,広島,山口,鳥取,島根";
 				city[ 9 ] = "香川,徳島,高知,愛媛";
-				city[ SAGAWA_SIZE_260 ] = "福岡,佐賀,長崎,熊本,大分,宮崎,鹿児島";
-				city[ SAGAWA_SIZE_280 ] = "沖縄";
+				city[ 10 ] = "福岡,佐賀,長崎,熊本,大分,宮崎,鹿児島";
+				city[ 11 ] = "沖縄";
 
 				if ( cmbbox_deliver_size <= 0 && cmbbox_deliver_weight <= 0 ) {
 					size = 0;
@@ -2055,7 +2055,7 @@ namespace auction_support
 				}
 
 			} else if ( Exporter == 2 ) {
-				fromToMax = SAGAWA_SIZE_300;
+				fromToMax = 12;
 				di = PostageCalc.SagawaAreaCheck( cmbbox_from_send );
 
 				prefecture[ 0 ] = "北海道";
@@ -2068,9 +2068,9 @@ namespace auction_support
 				prefecture[ 7 ] = "関西";
 				prefecture[ 8 ] = "中国";
 				prefecture[ 9 ] = "四国";
-				prefecture[ SAGAWA_SIZE_260 ] = "北九州";
-				prefecture[ SAGAWA_SIZE_280 ] = "南九州";
-				prefecture[ SAGAWA_SIZE_300 ] = "沖縄";
+				prefecture[ 10 ] = "北九州";
+				prefecture[ 11 ] = "南九州";
+				prefecture[ 12 ] = "沖縄";
 
 				city[ 0 ] = "北海道";
 				city[ 1 ] = "青森,秋田,岩手";
@@ -2082,9 +2082,9 @@ namespace auction_support
 				city[ 7 ] = "大阪,奈良,和歌山,兵庫,京都,滋賀";
 				city[ 8 ] = "広島,岡山,島根,山口,鳥取";
 				city[ 9 ] = "香川,愛媛,高知,徳島";
-				city[ SAGAWA_SIZE_260 ] = "福岡,佐賀,大分,長崎";
-				city[ SAGAWA_SIZE_280 ] = "熊本,宮崎,鹿児島";
-				city[ SAGAWA_SIZE_300 ] = "沖縄";
+				city[ 10 ] = "福岡,佐賀,大分,長崎";
+				city[ 11 ] = "熊本,宮崎,鹿児島";
+				city[ 12 ] = "沖縄";
 
 				if ( cmbbox_deliver_size <= 0 && cmbbox_deliver_weight <= 0 ) {
 					size = 0;
@@ -2102,7 +2102,7 @@ namespace auction_support
 					size = 4;
 
 				} else if ( cmbbox_deliver_size <= SAGAWA_SIZE_260 && cmbbox_deliver_weight <= 6 ) {
-					fromToMax = SAGAWA_SIZE_280;
+					fromToMax = 11;
 
 					if ( cmbbox_deliver_size <= 5 ) {
 						size = 5;
@@ -2148,7 +2148,7 @@ namespace auction_support
 				prefecture[ 7 ] = "四国";
 				prefecture[ 8 ] = "北九州";
 				prefecture[ 9 ] = "南九州";
-				prefecture[ SAGAWA_SIZE_260 ] = "沖縄";
+				prefecture[ 10 ] = "沖縄";
 
 				city[ 0 ] = "北海道";
 				city[ 1 ] = "青森,秋田,岩手";
@@ -2160,7 +2160,7 @@ namespace auction_support
 				city[ 7 ] = "香川,徳島,愛媛,高知";
 				city[ 8 ] = "福岡,佐賀,長崎,大分";
 				city[ 9 ] = "熊本,宮崎,鹿児島";
-				city[ SAGAWA_SIZE_260 ] = "沖縄";
+				city[ 10 ] = "沖縄";
 
 				if ( cmbbox_deliver_size <= 0 && cmbbox_deliver_weight <= 0 ) {
 					size = 0;
@@ -2179,7 +2179,7 @@ namespace auction_support
 				}
 
 			} else if ( Exporter == 4 ) {
-				fromToMax = SAGAWA_SIZE_260;
+				fromToMax = 10;
 				di = PostageCalc.FukutsuAreaCheck( cmbbox_from_send );
 
 				prefecture[ 0 ] = "北海道";
@@ -2192,8 +2192,8 @@ namespace auction_support
 				prefecture[ 7 ] = "関西";
 				prefecture[ 8 ] = "中国";
 				prefecture[ 9 ] = "四国";
-				prefecture[ SAGAWA_SIZE_260 ] = "九州";
-				prefecture[ SAGAWA_SIZE_280 ] = "沖縄";
+				prefecture[ 10 ] = "九州";
+				prefecture[ 11 ] = "沖縄";
 
 				city[ 0 ] = "北海道";
 				city[ 1 ] = "青森,秋田,岩手";
@@ -2205,8 +2205,8 @@ namespace auction_support
 				city[ 7 ] = "京都,滋賀,奈良,和歌山,大阪,兵庫";
 				city[ 8 ] = "岡山,広島,山口,鳥取,島根";
 				city[ 9 ] = "香川,徳島,高知,愛媛";
-				city[ SAGAWA_SIZE_260 ] = "福岡,佐賀,長崎,熊本,大分,宮崎,鹿児島";
-				city[ SAGAWA_SIZE_280 ] = "沖縄";
+				city[ 10 ] = "福岡,佐賀,長崎,熊本,大分,宮崎,鹿児島";
+				city[ 11 ] = "沖縄";
 
 				if ( cmbbox_deliver_size <= 0 && cmbbox_deliver_weight <= 0 ) {
 					size = 0;
@@ -2293,7 +2293,7 @@ namespace auction_support
 				for ( int i=0; i <= fromToMax; i++ ) {
 					area_cost2[ i ] = area_cost[ i ];
 				}
-				for ( int i=(fromToMax+1); i < SAGAWA_SIZE_350; i++ ) {
+				for ( int i=(fromToMax+1); i < 13; i++ ) {
 					area_cost2[ i ] = 99999;
 				}
 				Array.Sort( area_cost2 );
@@ -2549,7 +2549,7 @@ namespace auction_support
 			cost = sagawa_data[ FromTo[ 0 ], size, FromTo[ 1 ] ];
 
 			// 沖縄宛は大きいサイズ・重い重量の扱いなし
-			if ( FromTo[ 1 ] == SAGAWA_SIZE_300 &&
+			if ( FromTo[ 1 ] == 12 &&
 				 ( cmbbox_deliver_size > 4 || cmbbox_deliver_weight > 4 ) ) {
 				cost = 999999;
 			} else {
@@ -2709,10 +2709,10 @@ namespace auction_support
 			int fromToMax = 0;
 			int di = 0;
 			int[] FromTo = new int[ 2 ];
-			int[] area_cost = new int[ SAGAWA_SIZE_350 ];
-			int[] area_cost2 = new int[ SAGAWA_SIZE_350 ];
-			string[] prefecture = new string[ SAGAWA_SIZE_350 ];
-			string[] city = new string[ SAGAWA_SIZE_350 ];
+			int[] area_cost = new int[ 13 ];
+			int[] area_cost2 = new int[ 13 ];
+			string[] prefecture = new string[ 13 ];
+			string[] city = new string[ 13 ];
 			string From;
 
 			if (HTML_Format == "") {
@@ -2763,7 +2763,7 @@ namespace auction_support
 				costFmt = Const_CostFormat_NoDiv;
 			}
 
-			fromToMax = SAGAWA_SIZE_300;
+			fromToMax = 12;
 			From = PostageCalc.frefecture1( cmbbox_from_send );
 			di = PostageCalc.HakoAreaCheck( cmbbox_from_send );
 
@@ -2793,9 +2793,9 @@ namespace auction_support
 			prefecture[ 7 ] = "北陸";
 			prefecture[ 8 ] = "関西";
 			prefecture[ 9 ] = "中国";
-			prefecture[ SAGAWA_SIZE_260 ] = "四国";
-			prefecture[ SAGAWA_SIZE_280 ] = "九州";
-			prefecture[ SAGAWA_SIZE_300 ] = "沖縄";
+			prefecture[ 10 ] = "四国";
+			prefecture[ 11 ] = "九州";
+			prefecture[ 12 ] = "沖縄";
 
 			// 地域内置き換え文字
 			city[ 0 ] = From;
@@ -2808,9 +2808,9 @@ namespace auction_support
 			city[ 7 ] = "石川,福井,富山,";
 			city[ 8 ] = "大阪,奈良,和歌山,兵庫,京都,滋賀,";
 			city[ 9 ] = "広島,岡山,島根,山口,鳥取,";
-			city[ SAGAWA_SIZE_260 ] = "香川,愛媛,高知,徳島,";
-			city[ SAGAWA_SIZE_280 ] = "福岡,佐賀,大分,長崎,熊本,宮崎,鹿児島,";
-			city[ SAGAWA_SIZE_300 ] = "沖縄,";
+			city[ 10 ] = "香川,愛媛,高知,徳島,";
+			city[ 11 ] = "福岡,佐賀,大分,長崎,熊本,宮崎,鹿児島,";
+			city[ 12 ] = "沖縄,";
 
 			for ( int i=1; i <= fromToMax; i++ ) {
 				if ( From != "北海道" && From != "沖縄" ) {
@@ -2875,7 +2875,7 @@ namespace auction_support
 				for ( int i=0; i <= fromToMax; i++ ) {
 					area_cost2[ i ] = area_cost[ i ];
 				}
-				for ( int i=(fromToMax+1); i < SAGAWA_SIZE_350; i++ ) {
+				for ( int i=(fromToMax+1); i < 13; i++ ) {
 					area_cost2[ i ] = 99999;
 				}
 				Array.Sort( area_cost2 );
@@ -3025,11 +3025,11 @@ namespace auction_support
 			string costFmt;
 			int[] FromTo = new int[ 2 ];
 
-			if (corp == 0 && cmbbox_weight == SAGAWA_SIZE_260) {
+			if (corp == 0 && cmbbox_weight == 10) {
 				cmbbox_weight = 9;
 
-			} else if (corp != 0 && cmbbox_weight == SAGAWA_SIZE_300) {
-				cmbbox_weight = SAGAWA_SIZE_280;
+			} else if (corp != 0 && cmbbox_weight == 12) {
+				cmbbox_weight = 11;
 			}
 
 			if (HTML_YahooCostFormat == "") {
