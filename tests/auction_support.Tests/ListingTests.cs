@@ -7,7 +7,7 @@ using Xunit;
 namespace auction_support.Tests
 {
 	/// <summary>
-	/// 出品フォーム作成 (J6): 出品フォーム作成ボタンでデザインファイルから HTML を作る。
+	/// 出品フォーム作成: 出品フォーム作成ボタンでデザインファイルから HTML を作る。
 	/// </summary>
 	public class ListingTests
 	{

@@ -7,7 +7,7 @@ using Xunit;
 namespace auction_support.Tests
 {
 	/// <summary>
-	/// 案内メール作成 (J7): 案内メール作成ボタンでテンプレートからメールを作り、メール画面 (Form3) に出す。
+	/// 案内メール作成: 案内メール作成ボタンでテンプレートからメールを作り、メール画面 (Form3) に出す。
 	/// </summary>
 	public class MailTests
 	{

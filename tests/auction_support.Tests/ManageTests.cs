@@ -10,7 +10,7 @@ using Xunit;
 namespace auction_support.Tests
 {
 	/// <summary>
-	/// 出品管理 (J14)、落札者情報取得 (J15)、ツールバー (J16)、ヘルプとバージョン (J17)
+	/// 出品管理、落札者情報取得、ツールバー、ヘルプとバージョン
 	/// </summary>
 	public class ManageTests
 	{

@@ -73,7 +73,7 @@ namespace auction_support.Tests
 		[Fact]
 		public void HakoAreaListFromHokkaidoHasNoTrailingComma()
 		{
-			// M6: 北海道・沖縄からの地域一覧も、地域内の県名の最後の「,」を落とす
+			// 北海道・沖縄からの地域一覧も、地域内の県名の最後の「,」を落とす
 			string list = PostageCalc.GenHako(0, 0, 0, 0, 0, 1, "0", "", "", "", "", "", "", "", "", false);
 			Assert.Contains("・北海道地区 (北海道)<br>", list);
 			Assert.Contains("・沖縄地区 (沖縄)<br>", list);

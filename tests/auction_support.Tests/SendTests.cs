@@ -11,7 +11,7 @@ using Xunit;
 namespace auction_support.Tests
 {
 	/// <summary>
-	/// 案内メールの送信 (J8): 案内メール作成で開くメール画面 (Form3) のメール送信。
+	/// 案内メールの送信: 案内メール作成で開くメール画面 (Form3) のメール送信。
 	/// メールサーバー (stubs/mailservers.sh: SMTP 127.0.0.1:25 → maildir、POP3 127.0.0.1:110) が動いていること
 	/// </summary>
 	public class SendTests

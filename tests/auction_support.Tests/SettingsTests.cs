@@ -9,7 +9,7 @@ using Xunit;
 namespace auction_support.Tests
 {
 	/// <summary>
-	/// オプション › 環境設定 から主画面へ (J9) と 初期ﾌｧｲﾙから取込 (J13)
+	/// オプション › 環境設定 から主画面へ、初期ﾌｧｲﾙから取込
 	/// </summary>
 	public class SettingsTests : IDisposable
 	{
