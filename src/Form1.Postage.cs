@@ -7,10 +7,9 @@ namespace auction_support
     {
         private void btn_calculation_Click(object sender, EventArgs e)
         {
-            int year_value = 7;
-            int year_value7 = 0;
-            int year_value1;
-            int[] size_data_test;
+            int yupack_index = 7;
+            int plus_cost = 0;
+            int yamato_index;
             int sagawa_index;
             int hako_index = 6;
             int seino_index;
@@ -18,8 +17,8 @@ namespace auction_support
             int thickness;
             string weight_data;
             int weight_data2, fukutsu_index;
-            int[] year_value23 = new int[3];
-            int[] year_value24 = new int[2];
+            int[] size_data = new int[3];
+            int[] from_to = new int[2];
 
             if (txt_l_size.Text == "" || txt_w_size.Text == "" || txt_h_size.Text == "")
             {
@@ -27,16 +26,15 @@ namespace auction_support
                 return;
             }
                  
-            size_data_test = year_value23;
-            size_data_test[0] = int.Parse(txt_l_size.Text);
-            size_data_test[1] = int.Parse(txt_w_size.Text);
-            size_data_test[2] = int.Parse(txt_h_size.Text);
-            Array.Sort(size_data_test);
+            size_data[0] = int.Parse(txt_l_size.Text);
+            size_data[1] = int.Parse(txt_w_size.Text);
+            size_data[2] = int.Parse(txt_h_size.Text);
+            Array.Sort(size_data);
 
-            height = size_data_test[0];
-            width = size_data_test[1];
-            length = size_data_test[2];
-            deliver_size = size_data_test[0] + size_data_test[1] + size_data_test[2];
+            height = size_data[0];
+            width = size_data[1];
+            length = size_data[2];
+            deliver_size = size_data[0] + size_data[1] + size_data[2];
             txt_total_size.Text = deliver_size.ToString();
             weight_data = cmbboxWeight.Text.Replace("k", "000");
             if (!int.TryParse(weight_data, out weight_data2))
@@ -194,19 +192,19 @@ namespace auction_support
             }
             else
             {
-                if ((txt_teikei.Enabled) && (KakitomeSel == 0))
+                if ((txt_teikei.Enabled) && (KakitomeSel == KAKITOME_TEIKEI))
                 {
                     txt_deliver_record.Text = Convert.ToString(int.Parse(txt_teikei.Text) + 160);
                     txtDeliverRecordDiv.Text = "定形郵便 + 160円";
                     txt_deliver_record.Enabled = true;
                 }
-                else if ((txt_teikeigai.Enabled) && (KakitomeSel == 1))
+                else if ((txt_teikeigai.Enabled) && (KakitomeSel == KAKITOME_TEIKEIGAI))
                 {
                     txt_deliver_record.Text = Convert.ToString(int.Parse(txt_teikeigai.Text) + 160);
                     txtDeliverRecordDiv.Text = "定形外郵便 + 160円";
                     txt_deliver_record.Enabled = true;
                 }
-                else if ((txt_book.Enabled) && (KakitomeSel == 2))
+                else if ((txt_book.Enabled) && (KakitomeSel == KAKITOME_BOOK))
                 {
                     txt_deliver_record.Text = Convert.ToString(int.Parse(txt_book.Text) + 160);
                     txtDeliverRecordDiv.Text = "ゆうメール + 160円";
@@ -240,19 +238,19 @@ namespace auction_support
             }
             else
             {
-                if ((txt_teikei.Enabled) && (KakitomeSel == 0))
+                if ((txt_teikei.Enabled) && (KakitomeSel == KAKITOME_TEIKEI))
                 {
                     txt_simple_register.Text = Convert.ToString(int.Parse(txt_teikei.Text) + 310);
                     txtSimpleRegisterDiv.Text = "定形郵便 + 310円";
                     txt_simple_register.Enabled = true;
                 }
-                else if ((txt_teikeigai.Enabled) && (KakitomeSel == 1))
+                else if ((txt_teikeigai.Enabled) && (KakitomeSel == KAKITOME_TEIKEIGAI))
                 {
                     txt_simple_register.Text = Convert.ToString(int.Parse(txt_teikeigai.Text) + 310);
                     txtSimpleRegisterDiv.Text = "定形外郵便 + 310円";
                     txt_simple_register.Enabled = true;
                 }
-                else if ((txt_book.Enabled) && (KakitomeSel == 2))
+                else if ((txt_book.Enabled) && (KakitomeSel == KAKITOME_BOOK))
                 {
                     txt_simple_register.Text = Convert.ToString(int.Parse(txt_book.Text) + 310);
                     txtSimpleRegisterDiv.Text = "ゆうメール + 310円";
@@ -286,19 +284,19 @@ namespace auction_support
             }
             else
             {
-                if ((txt_teikei.Enabled) && (KakitomeSel == 0))
+                if ((txt_teikei.Enabled) && (KakitomeSel == KAKITOME_TEIKEI))
                 {
                     txt_general_register.Text = Convert.ToString(int.Parse(txt_teikei.Text) + 430);
                     txtGeneralRegisterDiv.Text = "定形郵便 + 430円";
                     txt_general_register.Enabled = true;
                 }
-                else if ((txt_teikeigai.Enabled) && (KakitomeSel == 1))
+                else if ((txt_teikeigai.Enabled) && (KakitomeSel == KAKITOME_TEIKEIGAI))
                 {
                     txt_general_register.Text = Convert.ToString(int.Parse(txt_teikeigai.Text) + 430);
                     txtGeneralRegisterDiv.Text = "定形外郵便 + 430円";
                     txt_general_register.Enabled = true;
                 }
-                else if ((txt_book.Enabled) && (KakitomeSel == 2))
+                else if ((txt_book.Enabled) && (KakitomeSel == KAKITOME_BOOK))
                 {
                     txt_general_register.Text = Convert.ToString(int.Parse(txt_book.Text) + 370);
                     txtGeneralRegisterDiv.Text = "ゆうメール + 370円";
@@ -368,60 +366,60 @@ namespace auction_support
             if (!(deliver_size > 170) && !(weight_data2 > 30000))
             {
                 txt_postpack.Enabled = true;
-                year_value = 0;
+                yupack_index = YUPACK_SIZE_60;
                 if (deliver_size <= 60)
                 {
-                    year_value = 0;
+                    yupack_index = YUPACK_SIZE_60;
                     txtPostpackDiv.Text = "60サイズ(～60cm/～30kg)";
                 }
                 else if (deliver_size <= 80)
                 {
-                    year_value = 1;
+                    yupack_index = YUPACK_SIZE_80;
                     txtPostpackDiv.Text = "80サイズ(～80cm/～30kg)";
                 }
                 else if (deliver_size <= 100)
                 {
-                    year_value = 2;
+                    yupack_index = YUPACK_SIZE_100;
                     txtPostpackDiv.Text = "100サイズ(～100cm/～30kg)";
                 }
                 else if (deliver_size <= 120)
                 {
-                    year_value = 3;
+                    yupack_index = YUPACK_SIZE_120;
                     txtPostpackDiv.Text = "120サイズ(～120cm/～30kg)";
                 }
                 else if (deliver_size <= 140)
                 {
-                    year_value = 4;
+                    yupack_index = YUPACK_SIZE_140;
                     txtPostpackDiv.Text = "140サイズ(～140cm/～30kg)";
                 }
                 else if (deliver_size <= 160)
                 {
-                    year_value = 5;
+                    yupack_index = YUPACK_SIZE_160;
                     txtPostpackDiv.Text = "160サイズ(～160cm/～30kg)";
                 }
                 else if (deliver_size <= 170)
                 {
-                    year_value = 6;
+                    yupack_index = YUPACK_SIZE_170;
                     txtPostpackDiv.Text = "170サイズ(～170cm/～30kg)";
                 }
 
-                year_value24[0] = PostageCalc.YupackAreaCheck(cmbbox_to_send.SelectedIndex);
-                year_value24[1] = PostageCalc.YupackAreaCheck(cmbbox_from_send.SelectedIndex);
-                Array.Sort(year_value24);
+                from_to[0] = PostageCalc.YupackAreaCheck(cmbbox_to_send.SelectedIndex);
+                from_to[1] = PostageCalc.YupackAreaCheck(cmbbox_from_send.SelectedIndex);
+                Array.Sort(from_to);
 
                 if ((cmbbox_to_send.SelectedIndex == cmbbox_from_send.SelectedIndex) || (cmbbox_to_send.SelectedIndex == 47))
                 {
-                    year_value24[0] = 0;
-                    year_value24[1] = 0;
+                    from_to[0] = 0;
+                    from_to[1] = 0;
                 }
 
                 if (chkboxCarryYupack.Checked)
                 {
-                    txt_postpack.Text = Convert.ToString(PostageCalc.YupackCostData[year_value24[0], year_value, year_value24[1]] - 100);
+                    txt_postpack.Text = Convert.ToString(PostageCalc.YupackCostData[from_to[0], yupack_index, from_to[1]] - 100);
                 }
                 else
                 {
-                    txt_postpack.Text = Convert.ToString(PostageCalc.YupackCostData[year_value24[0], year_value, year_value24[1]]);
+                    txt_postpack.Text = Convert.ToString(PostageCalc.YupackCostData[from_to[0], yupack_index, from_to[1]]);
                 }
             }
             else
@@ -434,55 +432,55 @@ namespace auction_support
             if ((deliver_size <= 160) && (weight_data2 <= 25000))
             {
                 txt_yamato.Enabled = true;
-                year_value1 = 0;
+                yamato_index = YAMATO_SIZE_60;
 
                 if ((deliver_size <= 60) && (weight_data2 <= 2000))
                 {
-                    year_value1 = 0;
+                    yamato_index = YAMATO_SIZE_60;
                     txtYamatoDiv.Text = "60サイズ(～60cm/～2kg)";
                 }
                 else if ((deliver_size <= 80) && (weight_data2 <= 5000))
                 {
-                    year_value1 = 1;
+                    yamato_index = YAMATO_SIZE_80;
                     txtYamatoDiv.Text = "80サイズ(～80cm/～5kg)";
                 }
                 else if ((deliver_size <= 100) && (weight_data2 <= 10000))
                 {
-                    year_value1 = 2;
+                    yamato_index = YAMATO_SIZE_100;
                     txtYamatoDiv.Text = "100サイズ(～100cm/～10kg)";
                 }
                 else if ((deliver_size <= 120) && (weight_data2 <= 15000))
                 {
-                    year_value1 = 3;
+                    yamato_index = YAMATO_SIZE_120;
                     txtYamatoDiv.Text = "120サイズ(～120cm/～15kg)";
                 }
                 else if ((deliver_size <= 140) && (weight_data2 <= 20000))
                 {
-                    year_value1 = 4;
+                    yamato_index = YAMATO_SIZE_140;
                     txtYamatoDiv.Text = "140サイズ(～140cm/～20kg)";
                 }
                 else if ((deliver_size <= 160) && (weight_data2 <= 25000))
                 {
-                    year_value1 = 5;
+                    yamato_index = YAMATO_SIZE_160;
                     txtYamatoDiv.Text = "160サイズ(～160cm/～25kg)";
                 }
 
-                year_value24[0] = PostageCalc.YamatoAreaCheck(cmbbox_to_send.SelectedIndex);
-                year_value24[1] = PostageCalc.YamatoAreaCheck(cmbbox_from_send.SelectedIndex);
+                from_to[0] = PostageCalc.YamatoAreaCheck(cmbbox_to_send.SelectedIndex);
+                from_to[1] = PostageCalc.YamatoAreaCheck(cmbbox_from_send.SelectedIndex);
                 if (cmbbox_to_send.SelectedIndex == 47)
                 {
-                    year_value24[0] = year_value24[1];
+                    from_to[0] = from_to[1];
                 }
 
-                Array.Sort(year_value24);
+                Array.Sort(from_to);
 
                 if (chkboxCarryTakuhai.Checked)
                 {
-                    txt_yamato.Text = Convert.ToString(PostageCalc.yamato_data[year_value24[0], year_value1, year_value24[1]] - 100);
+                    txt_yamato.Text = Convert.ToString(PostageCalc.yamato_data[from_to[0], yamato_index, from_to[1]] - 100);
                 }
                 else
                 {
-                    txt_yamato.Text = Convert.ToString(PostageCalc.yamato_data[year_value24[0], year_value1, year_value24[1]]);
+                    txt_yamato.Text = Convert.ToString(PostageCalc.yamato_data[from_to[0], yamato_index, from_to[1]]);
                 }
             }
             else
@@ -499,94 +497,94 @@ namespace auction_support
             if ((deliver_size <= 260) && (weight_data2 <= 50000))
             {
                 txt_sagawa.Enabled = true;
-                sagawa_index = 0;
-                year_value7 = 0;
+                sagawa_index = SAGAWA_SIZE_60;
+                plus_cost = 0;
 
                 if ((deliver_size <= 60) && (weight_data2 <= 2000))
                 {
-                    sagawa_index = 0;
+                    sagawa_index = SAGAWA_SIZE_60;
                     txtSagawaDiv.Text = "60サイズ(～60cm/～2kg)";
                 }
                 else if ((deliver_size <= 80) && (weight_data2 <= 5000))
                 {
-                    sagawa_index = 1;
+                    sagawa_index = SAGAWA_SIZE_80;
                     txtSagawaDiv.Text = "80サイズ(～80cm/～5kg)";
                 }
                 else if ((deliver_size <= 100) && (weight_data2 <= 10000))
                 {
-                    sagawa_index = 2;
+                    sagawa_index = SAGAWA_SIZE_100;
                     txtSagawaDiv.Text = "100サイズ(～100cm/～10kg)";
                 }
                 else if ((deliver_size <= 140) && (weight_data2 <= 20000))
                 {
-                    sagawa_index = 3;
+                    sagawa_index = SAGAWA_SIZE_140;
                     txtSagawaDiv.Text = "140サイズ(～140cm/～20kg)";
                 }
                 else if ((deliver_size <= 160) && (weight_data2 <= 30000))
                 {
-                    sagawa_index = 4;
+                    sagawa_index = SAGAWA_SIZE_160;
                     txtSagawaDiv.Text = "160サイズ(～160cm/～30kg)";
                 }
                 else
                 {
                     if (deliver_size <= 170)
                     {
-                        sagawa_index = 5;
+                        sagawa_index = SAGAWA_SIZE_170;
                         txtSagawaDiv.Text = "フリーサイズ(～170cm/";
                     }
                     else if (deliver_size <= 180)
                     {
-                        sagawa_index = 6;
+                        sagawa_index = SAGAWA_SIZE_180;
                         txtSagawaDiv.Text = "フリーサイズ(～180cm/";
                     }
                     else if (deliver_size <= 200)
                     {
-                        sagawa_index = 7;
+                        sagawa_index = SAGAWA_SIZE_200;
                         txtSagawaDiv.Text = "フリーサイズ(～200cm/";
                     }
                     else if (deliver_size <= 220)
                     {
-                        sagawa_index = 8;
+                        sagawa_index = SAGAWA_SIZE_220;
                         txtSagawaDiv.Text = "フリーサイズ(～220cm/";
                     }
                     else if (deliver_size <= 240)
                     {
-                        sagawa_index = 9;
+                        sagawa_index = SAGAWA_SIZE_240;
                         txtSagawaDiv.Text = "フリーサイズ(～240cm/";
                     }
                     else if (deliver_size <= 260)
                     {
-                        sagawa_index = 10;
+                        sagawa_index = SAGAWA_SIZE_260;
                         txtSagawaDiv.Text = "フリーサイズ(～260cm/";
                     }
 
                     if (weight_data2 <= 30000)
                     {
-                        year_value7 = 0;
+                        plus_cost = 0;
                         txtSagawaDiv.Text += "～30kg)";
                     }
                     else if (weight_data2 <= 40000)
                     {
-                        year_value7 = 270;
+                        plus_cost = 270;
                         txtSagawaDiv.Text += "～40kg)";
                     }
                     else if (weight_data2 <= 50000)
                     {
-                        year_value7 = 540;
+                        plus_cost = 540;
                         txtSagawaDiv.Text += "～50kg)";
                     }
                 }
 
-                year_value24[0] = PostageCalc.SagawaAreaCheck(cmbbox_to_send.SelectedIndex);
-                year_value24[1] = PostageCalc.SagawaAreaCheck(cmbbox_from_send.SelectedIndex);
+                from_to[0] = PostageCalc.SagawaAreaCheck(cmbbox_to_send.SelectedIndex);
+                from_to[1] = PostageCalc.SagawaAreaCheck(cmbbox_from_send.SelectedIndex);
                 if (cmbbox_to_send.SelectedIndex == 47)
                 {
-                    year_value24[0] = year_value24[1];
+                    from_to[0] = from_to[1];
                 }
 
-                Array.Sort(year_value24);
+                Array.Sort(from_to);
 
-                if (((deliver_size > 160) || (weight_data2 > 30000)) && (year_value24[1] == 12))
+                if (((deliver_size > 160) || (weight_data2 > 30000)) && (from_to[1] == 12))
                 {
                     txt_sagawa.Text = "別料金";
                     txtSagawaDiv.Text = "営業店にお問合せ下さい";
@@ -594,11 +592,11 @@ namespace auction_support
                 }
                 else if (chkboxCarryTakuhai.Checked)
                 {
-                    txt_sagawa.Text = Convert.ToString(PostageCalc.sagawa_data[year_value24[0], sagawa_index, year_value24[1]] + year_value7 - 100);
+                    txt_sagawa.Text = Convert.ToString(PostageCalc.sagawa_data[from_to[0], sagawa_index, from_to[1]] + plus_cost - 100);
                 }
                 else
                 {
-                    txt_sagawa.Text = Convert.ToString(PostageCalc.sagawa_data[year_value24[0], sagawa_index, year_value24[1]] + year_value7);
+                    txt_sagawa.Text = Convert.ToString(PostageCalc.sagawa_data[from_to[0], sagawa_index, from_to[1]] + plus_cost);
                 }
             }
             else
@@ -611,45 +609,45 @@ namespace auction_support
             if ((deliver_size <= 130) && (weight_data2 <= 20000) && (cmbbox_from_send.SelectedIndex != 46) && (cmbbox_to_send.SelectedIndex != 46))
             {
                 txtSeino.Enabled = true;
-                seino_index = 0;
+                seino_index = SEINO_SIZE_P;
 
                 if ((deliver_size <= 60) && (weight_data2 <= 2000))
                 {
-                    seino_index = 0;
+                    seino_index = SEINO_SIZE_P;
                     txtSeinoDiv.Text = "Pサイズ(～60cm/～2kg)";
                 }
                 else if ((deliver_size <= 70) && (weight_data2 <= 5000))
                 {
-                    seino_index = 1;
+                    seino_index = SEINO_SIZE_S;
                     txtSeinoDiv.Text = "Sサイズ(～70cm/～5kg)";
                 }
                 else if ((deliver_size <= 100) && (weight_data2 <= 10000))
                 {
-                    seino_index = 2;
+                    seino_index = SEINO_SIZE_M;
                     txtSeinoDiv.Text = "Mサイズ(～100cm/～10kg)";
                 }
                 else if ((deliver_size <= 130) && (weight_data2 <= 20000))
                 {
-                    seino_index = 3;
+                    seino_index = SEINO_SIZE_L;
                     txtSeinoDiv.Text = "Lサイズ(～130cm/～20kg)";
                 }
 
-                year_value24[0] = PostageCalc.SeinoAreaCheck(cmbbox_to_send.SelectedIndex);
-                year_value24[1] = PostageCalc.SeinoAreaCheck(cmbbox_from_send.SelectedIndex);
+                from_to[0] = PostageCalc.SeinoAreaCheck(cmbbox_to_send.SelectedIndex);
+                from_to[1] = PostageCalc.SeinoAreaCheck(cmbbox_from_send.SelectedIndex);
                 if (cmbbox_to_send.SelectedIndex == 47)
                 {
-                    year_value24[0] = year_value24[1];
+                    from_to[0] = from_to[1];
                 }
 
-                Array.Sort(year_value24);
+                Array.Sort(from_to);
 
                 if (chkboxCarryTakuhai.Checked)
                 {
-                    txtSeino.Text = Convert.ToString(PostageCalc.seino_data[year_value24[0], seino_index, year_value24[1]] - 100);
+                    txtSeino.Text = Convert.ToString(PostageCalc.seino_data[from_to[0], seino_index, from_to[1]] - 100);
                 }
                 else
                 {
-                    txtSeino.Text = Convert.ToString(PostageCalc.seino_data[year_value24[0], seino_index, year_value24[1]]);
+                    txtSeino.Text = Convert.ToString(PostageCalc.seino_data[from_to[0], seino_index, from_to[1]]);
                 }
             }
             else
@@ -662,48 +660,48 @@ namespace auction_support
             if ((deliver_size <= 160) && (weight_data2 <= 30000) && (cmbbox_from_send.SelectedIndex != 46) && (cmbbox_to_send.SelectedIndex != 46))
             {
                 txtParcel1.Enabled = true;
-                fukutsu_index = 0;
+                fukutsu_index = FUKUTSU_SIZE_60;
 
                 if ((deliver_size <= 60) && (weight_data2 <= 2000))
                 {
-                    fukutsu_index = 0;
+                    fukutsu_index = FUKUTSU_SIZE_60;
                     txtParcel1Div.Text = "60サイズ(～60cm/～2kg)";
                 }
                 else if ((deliver_size <= 90) && (weight_data2 <= 5000))
                 {
-                    fukutsu_index = 1;
+                    fukutsu_index = FUKUTSU_SIZE_90;
                     txtParcel1Div.Text = "90サイズ(～90cm/～5kg)";
                 }
                 else if ((deliver_size <= 100) && (weight_data2 <= 10000))
                 {
-                    fukutsu_index = 2;
+                    fukutsu_index = FUKUTSU_SIZE_100;
                     txtParcel1Div.Text = "100サイズ(～100cm/～10kg)";
                 }
                 else if ((deliver_size <= 120) && (weight_data2 <= 15000))
                 {
-                    fukutsu_index = 3;
+                    fukutsu_index = FUKUTSU_SIZE_120;
                     txtParcel1Div.Text = "120サイズ(～120cm/～15kg)";
                 }
                 else if ((deliver_size <= 140) && (weight_data2 <= 20000))
                 {
-                    fukutsu_index = 4;
+                    fukutsu_index = FUKUTSU_SIZE_140;
                     txtParcel1Div.Text = "140サイズ(～140cm/～20kg)";
                 }
                 else if ((deliver_size <= 160) && (weight_data2 <= 30000))
                 {
-                    fukutsu_index = 5;
+                    fukutsu_index = FUKUTSU_SIZE_160;
                     txtParcel1Div.Text = "160サイズ(～160cm/～30kg)";
                 }
 
-                year_value24[0] = PostageCalc.FukutsuAreaCheck(cmbbox_to_send.SelectedIndex);
-                year_value24[1] = PostageCalc.FukutsuAreaCheck(cmbbox_from_send.SelectedIndex);
+                from_to[0] = PostageCalc.FukutsuAreaCheck(cmbbox_to_send.SelectedIndex);
+                from_to[1] = PostageCalc.FukutsuAreaCheck(cmbbox_from_send.SelectedIndex);
                 if (cmbbox_to_send.SelectedIndex == 47)
                 {
-                    year_value24[0] = year_value24[1];
+                    from_to[0] = from_to[1];
                 }
 
-                Array.Sort(year_value24);
-                txtParcel1.Text = Convert.ToString(PostageCalc.fukutsu_data[year_value24[0], fukutsu_index, year_value24[1]]);
+                Array.Sort(from_to);
+                txtParcel1.Text = Convert.ToString(PostageCalc.fukutsu_data[from_to[0], fukutsu_index, from_to[1]]);
             }
             else
             {
@@ -890,47 +888,47 @@ namespace auction_support
             if ((deliver_size <= 160) && (weight_data2 <= 25000))
             {
                 txtHako.Enabled = true;
-                hako_index = 0;
+                hako_index = HAKO_SIZE_2K;
                 if ((deliver_size <= 160) && (weight_data2 <= 2000))
                 {
-                    hako_index = 0;
+                    hako_index = HAKO_SIZE_2K;
                     txtHakoDiv.Text = "2kgサイズ(～160cm/～2kg)";
                 }
                 else if ((deliver_size <= 160) && (weight_data2 <= 5000))
                 {
-                    hako_index = 1;
+                    hako_index = HAKO_SIZE_5K;
                     txtHakoDiv.Text = "5kgサイズ(～160cm/～5kg)";
                 }
                 else if ((deliver_size <= 160) && (weight_data2 <= 10000))
                 {
-                    hako_index = 2;
+                    hako_index = HAKO_SIZE_10K;
                     txtHakoDiv.Text = "10kgサイズ(～160cm/～10kg)";
                 }
                 else if ((deliver_size <= 160) && (weight_data2 <= 15000))
                 {
-                    hako_index = 3;
+                    hako_index = HAKO_SIZE_15K;
                     txtHakoDiv.Text = "15kgサイズ(～160cm/～15kg)";
                 }
                 else if ((deliver_size <= 160) && (weight_data2 <= 20000))
                 {
-                    hako_index = 4;
+                    hako_index = HAKO_SIZE_20K;
                     txtHakoDiv.Text = "20kgサイズ(～160cm/～20kg)";
                 }
                 else if ((deliver_size <= 160) && (weight_data2 <= 25000))
                 {
-                    hako_index = 5;
+                    hako_index = HAKO_SIZE_25K;
                     txtHakoDiv.Text = "25kgサイズ(～160cm/～25kg)";
                 }
 
-                year_value24[0] = PostageCalc.HakoAreaCheck(cmbbox_to_send.SelectedIndex);
-                year_value24[1] = PostageCalc.HakoAreaCheck(cmbbox_from_send.SelectedIndex);
+                from_to[0] = PostageCalc.HakoAreaCheck(cmbbox_to_send.SelectedIndex);
+                from_to[1] = PostageCalc.HakoAreaCheck(cmbbox_from_send.SelectedIndex);
                 if ((cmbbox_to_send.SelectedIndex == cmbbox_from_send.SelectedIndex) || (cmbbox_to_send.SelectedIndex == 47))
                 {
-                    year_value24[0] = 0;
+                    from_to[0] = 0;
                 }
 
-                Array.Sort(year_value24);
-                txtHako.Text = Convert.ToString(PostageCalc.hako_data[year_value24[0], hako_index, year_value24[1]]);
+                Array.Sort(from_to);
+                txtHako.Text = Convert.ToString(PostageCalc.hako_data[from_to[0], hako_index, from_to[1]]);
             }
             else
             {
@@ -1025,7 +1023,7 @@ namespace auction_support
 
                 cmbbox_from_send_copy.SelectedIndex = cmbbox_from_send.SelectedIndex;
                 cmbbox_to_send_copy.SelectedIndex = cmbbox_to_send.SelectedIndex;
-                cmbbox_yupack_size_copy.SelectedIndex = year_value;
+                cmbbox_yupack_size_copy.SelectedIndex = yupack_index;
                 cmbboxYahooYupackSizeCopy.SelectedIndex = hako_index;
                 cmbbox_yupack_deliver_corp_copy.SelectedIndex = cmbbox_yupack_deliver_corp.SelectedIndex;
                 cmbbox_deliver_corp_copy.SelectedIndex = cmbbox_deliver_corp.SelectedIndex;
