@@ -2,8 +2,8 @@ namespace auction_support {
 public partial class Form1 : System.Windows.Forms.Form {
     private bool OpenFile(string file_name) {
         // 拡張子がacsでなければ開けない
-        string tENKAKU = file_name.Substring(file_name.Length - 3, 3);
-        if (tENKAKU != "acs" && tENKAKU != "ACS") {
+        string extension = file_name.Substring(file_name.Length - 3, 3);
+        if (extension != "acs" && extension != "ACS") {
             System.Windows.Forms.MessageBox.Show("開こうとしたファイルはAuctionSupportのファイル拡張子と異なります。\n" + file_name + "\n.acsファイルを指定してください。",
                 "ファイルを開く - AuctionSupport", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
             return false;
@@ -24,16 +24,16 @@ public partial class Form1 : System.Windows.Forms.Form {
         string DataField;           // データフィールド
         string DataData;            // データ部分
         int DataEqual;              // =の場所
-        System.IO.StreamReader porta = new System.IO.StreamReader(FileName, System.Text.Encoding.GetEncoding(932));
+        System.IO.StreamReader sr = new System.IO.StreamReader(FileName, System.Text.Encoding.GetEncoding(932));
 
         try {
             // acsファイルを開いて設定をセットする
-            while ((DataBuff = porta.ReadLine()) != null) {    // ファイルからテキストを取り出す
+            while ((DataBuff = sr.ReadLine()) != null) {    // ファイルからテキストを取り出す
                 DataEqual = 0;
                 // =がどこにあるかを判断
-                for (int CPT = 0; CPT < DataBuff.Length; CPT++) {
-                    if (DataBuff[CPT] == '=') {
-                        DataEqual = CPT;
+                for (int i = 0; i < DataBuff.Length; i++) {
+                    if (DataBuff[i] == '=') {
+                        DataEqual = i;
                         break;
                     }
                 }
@@ -574,7 +574,7 @@ public partial class Form1 : System.Windows.Forms.Form {
                 }
             }
         } finally {
-            porta.Close();
+            sr.Close();
         }
     }
 }
