@@ -715,15 +715,13 @@ namespace auction_support
 		/// <summary>
 		/// file_edit_TextChangedメソッド用変換
 		/// </summary>
-		private void EditTextChange(TextBox obj)
+		private void EditTextChange(TextBox tbox)
 		{
 			//テキストボックスの改行を確認
 			string num;
 
 			try
 			{
-				TextBox tbox = obj;
-
 				if(ChkMultiLine(tbox.Text))
 				{
 					num = "*";

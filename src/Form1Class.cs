@@ -658,29 +658,29 @@ namespace auction_support
             StreamReader sr;
 
 
-            OperatingSystem os2 = Environment.OSVersion;
+            OperatingSystem os = Environment.OSVersion;
 
-            if (os2.Platform == PlatformID.Win32Windows)
+            if (os.Platform == PlatformID.Win32Windows)
             {
-                if (os2.Version.Minor == 0) OSVer = (int)0;
-                else if (os2.Version.Minor == 10)
+                if (os.Version.Minor == 0) OSVer = WIN95;
+                else if (os.Version.Minor == 10)
                 {
-                    if (os2.Version.Revision.ToString() == "2222A") OSVer = (int)2;
-                    else OSVer = (int)1;
+                    if (os.Version.Revision.ToString() == "2222A") OSVer = WIN98SE;
+                    else OSVer = WIN98;
                 }
-                else if (os2.Version.Minor == 90) OSVer = (int)3;
+                else if (os.Version.Minor == 90) OSVer = WINME;
             }
-            else if (os2.Platform == PlatformID.Win32NT)
+            else if (os.Platform == PlatformID.Win32NT)
             {
-                if (os2.Version.Major == 3) OSVer = (int)4;
-                else if (os2.Version.Major == 4) OSVer = (int)5;
-                else if (os2.Version.Major >= 5)
+                if (os.Version.Major == 3) OSVer = WINNT3;
+                else if (os.Version.Major == 4) OSVer = WINNT4;
+                else if (os.Version.Major >= 5)
                 {
-                    if (os2.Version.Minor == 0) OSVer = (int)6;
-                    else OSVer = (int)7;
+                    if (os.Version.Minor == 0) OSVer = WIN2000;
+                    else OSVer = WINXP;
                 }
             }
-            else if (os2.Platform == PlatformID.Unix) OSVer = (int)7;
+            else if (os.Platform == PlatformID.Unix) OSVer = WINXP;
 
 
             // help.CHM削除
