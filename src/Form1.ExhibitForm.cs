@@ -18,7 +18,7 @@ namespace auction_support
 			//*******************
 			bool chk_disp = true;
 			bool pay_disp = true;
-			bool shop_disp = true;
+			bool chk_code_disp = true;
 			bool comment_out_disp = false;
 			string text_temp = "";
 			string [] define_word = new string[100];
@@ -47,7 +47,7 @@ namespace auction_support
 			float m_ans;
 			string m_operator;
 
-			string bank_werer = "0";
+			string area_cost_div = "0";
 
 			string HTML_Format_AreaIn = "";
 			string HTML_Format_AreaOut = "";
@@ -62,9 +62,9 @@ namespace auction_support
 
 			// 地域or料金で分岐処理
 			if(this.AreaBase)
-				bank_werer = "0";
+				area_cost_div = "0";
 			else
-				bank_werer = "1";
+				area_cost_div = "1";
 
 			string fotmatter;
 			if(this.CostFormatDiv==true)
@@ -236,7 +236,7 @@ namespace auction_support
 						this.cmbbox_yupack_size_copy.SelectedIndex,
 						this.cmbbox_from_send_copy.SelectedIndex,
 						1,
-						bank_werer,
+						area_cost_div,
 						this.yahoo_yupack,
 						HTML_Format_AreaIn,HTML_Format_AreaOut,
 						HTML_Format_Cost,HTML_Format_CostIn,
@@ -249,7 +249,7 @@ namespace auction_support
 						this.cmbbox_from_send_copy.SelectedIndex,
 						this.cmbbox_to_send_copy.SelectedIndex,
 						1,
-						bank_werer,
+						area_cost_div,
 						HTML_Format_AreaOut,HTML_Format_Cost,
 						HTML_Format_CostOut,HTML_Format_CostEnd,
 						"",
@@ -292,7 +292,7 @@ namespace auction_support
 				this.cmbbox_deliver_weight_copy.SelectedIndex,
 				this.cmbbox_from_send_copy.SelectedIndex,
 				1,
-	   			bank_werer,
+	   			area_cost_div,
 				HTML_Format_AreaOut,HTML_Format_Cost,
 				HTML_Format_CostOut,HTML_Format_CostEnd,
 				"",
@@ -307,7 +307,7 @@ namespace auction_support
 				this.cmbbox_deliver_weight_copy.SelectedIndex,
                 this.cmbbox_from_send_copy.SelectedIndex,
 				1,
-	   			bank_werer,
+	   			area_cost_div,
 				HTML_Format_AreaOut,HTML_Format_Cost,
 				HTML_Format_CostOut,HTML_Format_CostEnd,
 				"",
@@ -322,7 +322,7 @@ namespace auction_support
 				this.cmbbox_deliver_weight_copy.SelectedIndex,
 				this.cmbbox_from_send_copy.SelectedIndex,
 				1,
-	   			bank_werer,
+	   			area_cost_div,
 				HTML_Format_AreaOut,HTML_Format_Cost,
 				HTML_Format_CostOut,HTML_Format_CostEnd,
 				"",
@@ -336,7 +336,7 @@ namespace auction_support
 				this.cmbbox_deliver_weight_copy.SelectedIndex,
 				this.cmbbox_from_send_copy.SelectedIndex,
 				1,
-	   			bank_werer,
+	   			area_cost_div,
 				HTML_Format_AreaOut,HTML_Format_Cost,
 				HTML_Format_CostOut,HTML_Format_CostEnd,
 				"",
@@ -350,7 +350,7 @@ namespace auction_support
 				this.cmbbox_deliver_weight_copy.SelectedIndex,
 				this.cmbbox_from_send_copy.SelectedIndex,
 				1,
-	   			bank_werer,
+	   			area_cost_div,
 				HTML_Format_AreaOut,HTML_Format_Cost,
 				HTML_Format_CostOut,HTML_Format_CostEnd,
 				"",
@@ -536,7 +536,7 @@ namespace auction_support
 			rep_word[75] = PostageCalc.SagawaCost(this.chkboxCarryTakuhaiCopy.Checked,this.cmbbox_deliver_size_copy.SelectedIndex,this.cmbbox_deliver_weight_copy.SelectedIndex,this.cmbbox_from_send_copy.SelectedIndex,12);
 
 			org_word[76] = "`発送元県名";
-			rep_word[76] = PostageCalc.frefecture1(this.cmbbox_from_send_copy.SelectedIndex);
+			rep_word[76] = PostageCalc.PrefectureName(this.cmbbox_from_send_copy.SelectedIndex);
 
 			// 発送元地域（ヤマト）
 			org_word[77] = "`発送元地域ヤマト１";
@@ -695,25 +695,25 @@ namespace auction_support
 			// サイズ区分
 			org_word[80] = "`サイズ区分ゆうパック";
 			switch(this.cmbbox_yupack_size_copy.SelectedIndex){
-				case 0:
+				case YUPACK_SIZE_60:
 					rep_word[80] = "60サイズ";
 					break;
-				case 1:
+				case YUPACK_SIZE_80:
 					rep_word[80] = "80サイズ";
 					break;
-				case 2:
+				case YUPACK_SIZE_100:
 					rep_word[80] = "100サイズ";
 					break;
-				case 3:
+				case YUPACK_SIZE_120:
 					rep_word[80] = "120サイズ";
 					break;
-				case 4:
+				case YUPACK_SIZE_140:
 					rep_word[80] = "140サイズ";
 					break;
-				case 5:
+				case YUPACK_SIZE_160:
 					rep_word[80] = "160サイズ";
 					break;
-				case 6:
+				case YUPACK_SIZE_170:
 					rep_word[80] = "170サイズ";
 					break;
 				case 7:
@@ -839,22 +839,22 @@ namespace auction_support
 			rep_word[34] = hako;
 			org_word[35] = "`サイズ区分Yahooゆうパック";
 			switch(this.cmbboxYahooYupackSizeCopy.SelectedIndex){
-				case 0:
+				case HAKO_SIZE_2K:
 					rep_word[35] = "2kg以下";
 					break;
-				case 1:
+				case HAKO_SIZE_5K:
 					rep_word[35] = "5kg以下";
 					break;
-				case 2:
+				case HAKO_SIZE_10K:
 					rep_word[35] = "10kg以下";
 					break;
-				case 3:
+				case HAKO_SIZE_15K:
 					rep_word[35] = "15kg以下";
 					break;
-				case 4:
+				case HAKO_SIZE_20K:
 					rep_word[35] = "20kg以下";
 					break;
-				case 5:
+				case HAKO_SIZE_25K:
 					rep_word[35] = "25kg以下";
 					break;
 				case 6:
@@ -1004,7 +1004,7 @@ namespace auction_support
 
 			// 発送先指定の料金
 			org_word[106] = "`発送先県名";
-			rep_word[106] = PostageCalc.frefecture1(this.cmbbox_to_send_copy.SelectedIndex);
+			rep_word[106] = PostageCalc.PrefectureName(this.cmbbox_to_send_copy.SelectedIndex);
 			org_word[107] = "`送料ヤマト";
 			rep_word[107] = PostageCalc.YamatoCost(
 					this.chkboxCarryTakuhaiCopy.Checked,
@@ -1055,40 +1055,40 @@ namespace auction_support
 			rep_word[114] = okurimasu;
 			org_word[115] = "`サイズ区分送ります.com";
 			switch(this.cmbbox_yupack_deliver_size_copy.SelectedIndex){
-				case 0:
+				case YUPACK_SIZE_2k:
 					rep_word[115] = "2kg以下";
 					break;
-				case 1:
+				case YUPACK_SIZE_4k:
 					rep_word[115] = "4kg以下";
 					break;
-				case 2:
+				case YUPACK_SIZE_6k:
 					rep_word[115] = "6kg以下";
 					break;
-				case 3:
+				case YUPACK_SIZE_8k:
 					rep_word[115] = "8kg以下";
 					break;
-				case 4:
+				case YUPACK_SIZE_11k:
 					rep_word[115] = "11kg以下";
 					break;
-				case 5:
+				case YUPACK_SIZE_12k:
 					rep_word[115] = "12kg以下";
 					break;
-				case 6:
+				case YUPACK_SIZE_14k:
 					rep_word[115] = "14kg以下";
 					break;
-				case 7:
+				case YUPACK_SIZE_16k:
 					rep_word[115] = "16kg以下";
 					break;
-				case 8:
+				case YUPACK_SIZE_18k:
 					rep_word[115] = "18kg以下";
 					break;
-				case 9:
+				case YUPACK_SIZE_21k:
 					rep_word[115] = "21kg以下";
 					break;
-				case 10:
+				case YUPACK_SIZE_25k:
 					rep_word[115] = "25kg以下";
 					break;
-				case 11:
+				case YUPACK_SIZE_30k:
 					rep_word[115] = "30kg以下";
 					break;
 				case 12:
@@ -1099,40 +1099,40 @@ namespace auction_support
 			rep_word[116] = yousay;
 			org_word[117] = "`サイズ区分Yousay";
 			switch(this.cmbbox_yupack_deliver_size_copy.SelectedIndex){
-				case 0:
+				case YUPACK_SIZE_2k:
 					rep_word[117] = "2kg以下";
 					break;
-				case 1:
+				case YUPACK_SIZE_4k:
 					rep_word[117] = "4kg以下";
 					break;
-				case 2:
+				case YUPACK_SIZE_6k:
 					rep_word[117] = "6kg以下";
 					break;
-				case 3:
+				case YUPACK_SIZE_8k:
 					rep_word[117] = "8kg以下";
 					break;
-				case 4:
+				case YUPACK_SIZE_11k:
 					rep_word[117] = "11kg以下";
 					break;
-				case 5:
+				case YUPACK_SIZE_12k:
 					rep_word[117] = "12kg以下";
 					break;
-				case 6:
+				case YUPACK_SIZE_14k:
 					rep_word[117] = "14kg以下";
 					break;
-				case 7:
+				case YUPACK_SIZE_16k:
 					rep_word[117] = "16kg以下";
 					break;
-				case 8:
+				case YUPACK_SIZE_18k:
 					rep_word[117] = "18kg以下";
 					break;
-				case 9:
+				case YUPACK_SIZE_21k:
 					rep_word[117] = "21kg以下";
 					break;
-				case 10:
+				case YUPACK_SIZE_25k:
 					rep_word[117] = "25kg以下";
 					break;
-				case 11:
+				case YUPACK_SIZE_30k:
 					rep_word[117] = "30kg以下";
 					break;
 				case 12:
@@ -1518,7 +1518,7 @@ namespace auction_support
 					}
 				}
 				// chk_ chk 判定
-				if((shop_disp == true)&&(chk_chk_disp != false)&&(comment_out_disp == false)&&(before_comment == false)&&(text_temp.IndexOf("`chk_chk_end") == -1)&&(text_temp.IndexOf("`chk_end") == -1)){
+				if((chk_code_disp == true)&&(chk_chk_disp != false)&&(comment_out_disp == false)&&(before_comment == false)&&(text_temp.IndexOf("`chk_chk_end") == -1)&&(text_temp.IndexOf("`chk_end") == -1)){
 					if(text_temp.IndexOf("`chk_chk") != -1){
 						found = false;
 						for(i=0;i<org_chk_word.Length;i++){
@@ -1553,10 +1553,10 @@ namespace auction_support
 							string  err_text = text_temp;
 							string  sp_end = "&";
 							string  compare = "";
-							shop_disp = true;
+							chk_code_disp = true;
 							bool _xchk = false;
 							bool m_chk_code = false;
-							// 表示条件の判定、結果は shop_disp に投入
+							// 表示条件の判定、結果は chk_code_disp に投入
 							while(System.Text.RegularExpressions.Regex.IsMatch(text_temp,"^\\s*`x*chk_")){
 								mTemp = System.Text.RegularExpressions.Regex.Match(text_temp,"^\\s*(`x*)(chk_[^\\s&|]+)\\s*([&|]*)\\s*(.*)");
 								if(mTemp.Groups[1].ToString() == "`x"){
@@ -1579,9 +1579,9 @@ namespace auction_support
 										}
 
 										if(sp_end == "|"){
-											shop_disp |= m_chk_code;
+											chk_code_disp |= m_chk_code;
 										}else if(sp_end == "&"){
-											shop_disp &= m_chk_code;
+											chk_code_disp &= m_chk_code;
 										}else{
 											MessageBox.Show("外部デザインファイルのchkコードの接続演算子が正しい形式ではありません。\r\n(『"+err_text+"』 内の 『"+sp_end+"』)",
 												"出品フォーム作成 - AuctionSupport",
@@ -1599,7 +1599,7 @@ namespace auction_support
 										MessageBoxButtons.OK,
 										MessageBoxIcon.Warning);
 									sb.Append(err_text);
-									shop_disp = true;
+									chk_code_disp = true;
 									break;
 								}
 								sp_end = mTemp.Groups[3].ToString();
@@ -1631,7 +1631,7 @@ namespace auction_support
 					before_comment = false;
 
 					if(System.Text.RegularExpressions.Regex.IsMatch(text_temp,"^\\s*`chk_end\\s*"))
-						shop_disp = true;
+						chk_code_disp = true;
 					if(System.Text.RegularExpressions.Regex.IsMatch(text_temp,"^\\s*`chk_chk_end\\s*"))
 						chk_chk_disp = true;
 					if(System.Text.RegularExpressions.Regex.IsMatch(text_temp,@"^\s*`\*/\s*"))

@@ -46,9 +46,9 @@ namespace auction_support {
 			bool[] code_check=new bool[56];
 
 			//(接続コード用)一時変数
-			bool temp_var=false;
-			string temp_var2;
-			string temp_var3;
+			bool found=false;
+			string sp_end;
+			string compare;
 			string temp_file_backup;
 			bool kansyo_pr;
 			bool kansyo_pr_temp;
@@ -58,7 +58,7 @@ namespace auction_support {
 			int here_split;
 
 			//外部テンプレート用変数群
-			int hika_n, hiki_n;
+			int def_num, m_def_num;
 			string[] hantei_temp = new string[2];
 			float[] hantei_value = new float[2];
 			float hantei_answer = 0;
@@ -106,18 +106,18 @@ namespace auction_support {
 			//ベース送料時送料表示に変更
 
 
-			string cost_space;
-			string cost_dbn_space;
+			string area_cost_div;
+			string cost_format;
 			if (AreaBase) {
-				cost_space = "0";
+				area_cost_div = "0";
 			}else{
-				cost_space = "1";
+				area_cost_div = "1";
 			}
 
 			if (CostFormatDiv) {
-				cost_dbn_space = "{0:#,0}";
+				cost_format = "{0:#,0}";
 			} else {
-				cost_dbn_space = "{0}";
+				cost_format = "{0}";
 			}
 
 
@@ -290,21 +290,21 @@ namespace auction_support {
 
 			//付加テキスト変換用 発送方法共通
 			change_str[0] = "`ミニレター総額";
-			change_str_in[0] = string.Format(cost_dbn_space, mini_cost);
+			change_str_in[0] = string.Format(cost_format, mini_cost);
 			change_str[1] = "`定型郵便総額";
-			change_str_in[1]  = string.Format(cost_dbn_space, teikei_cost);
+			change_str_in[1]  = string.Format(cost_format, teikei_cost);
 			change_str[2] = "`定型外郵便総額";
-			change_str_in[2]  = string.Format(cost_dbn_space, teikeigai_cost);
+			change_str_in[2]  = string.Format(cost_format, teikeigai_cost);
 			change_str[3] = "`冊子小包総額";
-			change_str_in[3] = string.Format(cost_dbn_space, book_cost);
+			change_str_in[3] = string.Format(cost_format, book_cost);
 			change_str[4] = "`配達記録郵便総額";
-			change_str_in[4] = string.Format(cost_dbn_space, delivery_record_cost);
+			change_str_in[4] = string.Format(cost_format, delivery_record_cost);
 			change_str[5] = "`簡易書留総額";
-			change_str_in[5] = string.Format(cost_dbn_space, simple_write_cost);
+			change_str_in[5] = string.Format(cost_format, simple_write_cost);
 			change_str[6] = "`一般書留総額";
-			change_str_in[6] = string.Format(cost_dbn_space, general_write_cost);
+			change_str_in[6] = string.Format(cost_format, general_write_cost);
 			change_str[7] = "`その他発送料金総額";
-			change_str_in[7] = string.Format(cost_dbn_space, etc_cost);
+			change_str_in[7] = string.Format(cost_format, etc_cost);
 
 			change_str[8] = "`落札者名";
             change_str_in[8] = txt_bidder_name.Text;
@@ -313,46 +313,46 @@ namespace auction_support {
 			change_str[10] = "`落札商品名";
 			change_str_in[10] = Class1.Enter_to_SpaceEnter(txt_item_name.Text, 5);
 			change_str[11] = "`落札金額";
-			change_str_in[11] = string.Format(cost_dbn_space, current_num);
+			change_str_in[11] = string.Format(cost_format, current_num);
 			change_str[13] = "`ミニレター";
 			if (txt_mini_copy.Text!="") {
-				change_str_in[13] = string.Format(cost_dbn_space, int.Parse(txt_mini_copy.Text));
+				change_str_in[13] = string.Format(cost_format, int.Parse(txt_mini_copy.Text));
 			} else {
 				change_str_in[13] = "0";
 			}
 			change_str[14] = "`定型郵便";
 			if (txt_teikei_copy.Text!="") {
-				change_str_in[14] = string.Format(cost_dbn_space, int.Parse(txt_teikei_copy.Text));
+				change_str_in[14] = string.Format(cost_format, int.Parse(txt_teikei_copy.Text));
 			} else {
 				change_str_in[14] = "0";
 			}
 			change_str[15] = "`定型外郵便";
 			if (txt_teikeigai_copy.Text!="") {
-				change_str_in[15] = string.Format(cost_dbn_space, int.Parse(txt_teikeigai_copy.Text));
+				change_str_in[15] = string.Format(cost_format, int.Parse(txt_teikeigai_copy.Text));
 			} else {
 				change_str_in[15] = "0";
 			}
 			change_str[16] = "`冊子小包";
 			if (txt_book_copy.Text!="") {
-				change_str_in[16] = string.Format(cost_dbn_space, int.Parse(txt_book_copy.Text));
+				change_str_in[16] = string.Format(cost_format, int.Parse(txt_book_copy.Text));
 			} else {
 				change_str_in[16] = "0";
 			}
 			change_str[17] = "`配達記録郵便";
 			if (txt_deliver_record_copy.Text!="") {
-				change_str_in[17] = string.Format(cost_dbn_space, int.Parse(txt_deliver_record_copy.Text));
+				change_str_in[17] = string.Format(cost_format, int.Parse(txt_deliver_record_copy.Text));
 			} else {
 				change_str_in[17] = "0";
 			}
 			change_str[18] = "`簡易書留";
 			if (txt_simple_register_copy.Text!="") {
-				change_str_in[18] = string.Format(cost_dbn_space, int.Parse(txt_simple_register_copy.Text));
+				change_str_in[18] = string.Format(cost_format, int.Parse(txt_simple_register_copy.Text));
 			} else {
 				change_str_in[18] = "0";
 			}
 			change_str[19] = "`一般書留";
 			if (txt_general_register_copy.Text!="") {
-				change_str_in[19] = string.Format(cost_dbn_space, int.Parse(txt_general_register_copy.Text));
+				change_str_in[19] = string.Format(cost_format, int.Parse(txt_general_register_copy.Text));
 			} else {
 				change_str_in[19] = "0";
 			}
@@ -360,7 +360,7 @@ namespace auction_support {
 			change_str_in[20] = txt_etc_item.Text;
 			change_str[21] = "`その他発送料金";
 			if (txt_etc.Text!="") {
-				change_str_in[21] = string.Format(cost_dbn_space, int.Parse(txt_etc.Text));
+				change_str_in[21] = string.Format(cost_format, int.Parse(txt_etc.Text));
 			} else {
 				change_str_in[21] = "0";
 			}
@@ -492,18 +492,18 @@ namespace auction_support {
 			change_str[67] = "`汎用テキスト05";
 			change_str_in[67] = Class1.Enter_to_SpaceEnter(txtGeneral_05.Text, 5);
 			change_str[68] = "`定形郵便総額";
-			change_str_in[68] = string.Format (cost_dbn_space, teikei_cost);
+			change_str_in[68] = string.Format (cost_format, teikei_cost);
 			change_str[69] = "`定形外郵便総額";
-			change_str_in[69] = string.Format (cost_dbn_space, teikeigai_cost);
+			change_str_in[69] = string.Format (cost_format, teikeigai_cost);
 			change_str[70] = "`定形郵便";
 			if (txt_teikei_copy.Text!="") {
-				change_str_in[70] = string.Format (cost_dbn_space, int.Parse(txt_teikei_copy.Text));
+				change_str_in[70] = string.Format (cost_format, int.Parse(txt_teikei_copy.Text));
 			} else {
 				change_str_in[70] = "0";
 			}
 			change_str[71] = "`定形外郵便";
 			if (txt_teikeigai_copy.Text!="") {
-				change_str_in[71] = string.Format (cost_dbn_space, int.Parse(txt_teikeigai_copy.Text));
+				change_str_in[71] = string.Format (cost_format, int.Parse(txt_teikeigai_copy.Text));
 			}else{
 				change_str_in[71] = "0";
 			}
@@ -513,12 +513,12 @@ namespace auction_support {
             change_str_in[73] = GetYahooURL(TxtBidderURL.Text);
 			change_str[74] = "`メール便送料";
 			if (txtMailBin_Copy.Text!="") {
-				change_str_in[74] = string.Format (cost_dbn_space, int.Parse(txtMailBin_Copy.Text));
+				change_str_in[74] = string.Format (cost_format, int.Parse(txtMailBin_Copy.Text));
 			} else {
 				change_str_in[74] = "0";
 			}
 			change_str[75] = "`メール便総額";
-			change_str_in[75] = string.Format (cost_dbn_space, total_cost_mailbin);
+			change_str_in[75] = string.Format (cost_format, total_cost_mailbin);
 			change_str[76] = "`落札数量";
 			change_str_in[76] = txtBitNum.Text;
 			change_str[77] = "`補償外発送";
@@ -537,10 +537,10 @@ namespace auction_support {
 			change_str[82] = "`汎用項目05";
 			change_str_in[82] = chkboxGeneral_05.Text;
 			change_str[83] = "`EXPACK総額";
-			change_str_in[83] = string.Format (cost_dbn_space, total_exPack_cost);
+			change_str_in[83] = string.Format (cost_format, total_exPack_cost);
 			change_str[84] = "`EXPACK送料";
 			if (txtEXPack_copy.Text!="") {
-				change_str_in[84] = string.Format (cost_dbn_space, int.Parse(txtEXPack_copy.Text));
+				change_str_in[84] = string.Format (cost_format, int.Parse(txtEXPack_copy.Text));
 			} else {
 				change_str_in[84] = "0";
 			}
@@ -565,25 +565,25 @@ namespace auction_support {
 			change_str_in[91] = txtEvaluate_date.Text;
 			change_str[94] = "`サイズ区分ゆうパック";
 			switch (cmbbox_yupack_size_copy.SelectedIndex) {
-				case 0:
+				case YUPACK_SIZE_60:
 					change_str_in[94] = "60サイズ";
 					break;
-				case 1:
+				case YUPACK_SIZE_80:
 					change_str_in[94] = "80サイズ";
 					break;
-				case 2:
+				case YUPACK_SIZE_100:
 					change_str_in[94] = "100サイズ";
 					break;
-				case 3:
+				case YUPACK_SIZE_120:
 					change_str_in[94] = "120サイズ";
 					break;
-				case 4:
+				case YUPACK_SIZE_140:
 					change_str_in[94] = "140サイズ";
 					break;
-				case 5:
+				case YUPACK_SIZE_160:
 					change_str_in[94] = "160サイズ";
 					break;
-				case 6:
+				case YUPACK_SIZE_170:
 					change_str_in[94] = "170サイズ";
 					break;
 				case 7:
@@ -771,9 +771,9 @@ namespace auction_support {
                 change_str_in[106] = "発送不可";
             }
 			change_str[107] = "`発送元県名";
-			change_str_in[107] = PostageCalc.frefecture1(cmbbox_from_send_copy.SelectedIndex);
+			change_str_in[107] = PostageCalc.PrefectureName(cmbbox_from_send_copy.SelectedIndex);
 			change_str[108] = "`発送先県名";
-			change_str_in[108] = PostageCalc.frefecture1(cmbbox_to_send_copy.SelectedIndex);
+			change_str_in[108] = PostageCalc.PrefectureName(cmbbox_to_send_copy.SelectedIndex);
             cost_yamato = int.Parse(PostageCalc.YamatoCost(chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, PostageCalc.YamatoAreaCheck(cmbbox_to_send_copy.SelectedIndex)));
             cost_nittsu = int.Parse(PostageCalc.NittsuCost(chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, PostageCalc.NittsuAreaCheck(cmbbox_to_send_copy.SelectedIndex)));
             cost_sagawa = int.Parse(PostageCalc.SagawaCost(chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, PostageCalc.SagawaAreaCheck(cmbbox_to_send_copy.SelectedIndex)));
@@ -795,73 +795,73 @@ namespace auction_support {
 			total_yousay_cost = current_num + cost_yousay;
             
 			change_str[109] = "`送料ヤマト総額";
-			change_str_in[109] = string.Format(cost_dbn_space, total_yamato_cost);
+			change_str_in[109] = string.Format(cost_format, total_yamato_cost);
 			change_str[110] = "`送料日通総額";
-			change_str_in[110] = string.Format(cost_dbn_space, total_nittsu_cost);
+			change_str_in[110] = string.Format(cost_format, total_nittsu_cost);
 			change_str[111] = "`送料佐川総額";
-			change_str_in[111] = string.Format(cost_dbn_space, total_sagawa_cost);
+			change_str_in[111] = string.Format(cost_format, total_sagawa_cost);
 			change_str[112] = "`送料西濃総額";
-			change_str_in[112] = string.Format(cost_dbn_space, total_seino_cost);
+			change_str_in[112] = string.Format(cost_format, total_seino_cost);
 			change_str[113] = "`送料福通総額";
-			change_str_in[113] = string.Format(cost_dbn_space, total_fukutsu_cost);
+			change_str_in[113] = string.Format(cost_format, total_fukutsu_cost);
 			change_str[114] = "`送料ゆうパック総額";
-			change_str_in[114] = string.Format(cost_dbn_space, total_yupack_cost);
+			change_str_in[114] = string.Format(cost_format, total_yupack_cost);
 			change_str[115] = "`送料Yahooゆうパック総額";
-			change_str_in[115] = string.Format(cost_dbn_space, total_hako_cost);
+			change_str_in[115] = string.Format(cost_format, total_hako_cost);
 			change_str[116] = "`送料ヤマト";
-			change_str_in[116] = string.Format(cost_dbn_space, cost_yamato);
+			change_str_in[116] = string.Format(cost_format, cost_yamato);
 			change_str[117] = "`送料日通";
-			change_str_in[117] = string.Format(cost_dbn_space, cost_nittsu);
+			change_str_in[117] = string.Format(cost_format, cost_nittsu);
 			change_str[118] = "`送料佐川";
-			change_str_in[118] = string.Format(cost_dbn_space, cost_sagawa);
+			change_str_in[118] = string.Format(cost_format, cost_sagawa);
 			change_str[119] = "`送料西濃";
-			change_str_in[119] = string.Format(cost_dbn_space, cost_seino);
+			change_str_in[119] = string.Format(cost_format, cost_seino);
 			change_str[120] = "`送料福通";
-			change_str_in[120] = string.Format(cost_dbn_space, cost_fukutsu);
+			change_str_in[120] = string.Format(cost_format, cost_fukutsu);
 			change_str[121] = "`送料ゆうパック";
-			change_str_in[121] = string.Format(cost_dbn_space, cost_yupack);
+			change_str_in[121] = string.Format(cost_format, cost_yupack);
 			change_str[122] = "`送料Yahooゆうパック";
-			change_str_in[122] = string.Format(cost_dbn_space, cost_hako);
+			change_str_in[122] = string.Format(cost_format, cost_hako);
 			change_str[123] = "`落札者メールアドレス";
             change_str_in[123] = TxtBidderMailAddr.Text;
 			//追加 送ります.com
 			change_str[124] = "`サイズ区分送ります.com";
             switch (cmbbox_yupack_deliver_size_copy.SelectedIndex)
             {
-                case 0:
+                case YUPACK_SIZE_2k:
                     change_str_in[124] = "2kg以下";
                     break;
-                case 1:
+                case YUPACK_SIZE_4k:
                     change_str_in[124] = "4kg以下";
                     break;
-                case 2:
+                case YUPACK_SIZE_6k:
                     change_str_in[124] = "6kg以下";
                     break;
-                case 3:
+                case YUPACK_SIZE_8k:
                     change_str_in[124] = "8kg以下";
                     break;
-                case 4:
+                case YUPACK_SIZE_11k:
                     change_str_in[124] = "11kg以下";
                     break;
-                case 5:
+                case YUPACK_SIZE_12k:
                     change_str_in[124] = "12kg以下";
                     break;
-                case 6:
+                case YUPACK_SIZE_14k:
                     change_str_in[124] = "14kg以下";
                     break;
-                case 7:
+                case YUPACK_SIZE_16k:
                     change_str_in[124] = "16kg以下";
                     break;
-                case 8:
+                case YUPACK_SIZE_18k:
                     change_str_in[124] = "18kg以下";
                     break;
-                case 9:
+                case YUPACK_SIZE_21k:
                     change_str_in[124] = "21kg以下";
                     break;
-                case 10:
+                case YUPACK_SIZE_25k:
                     change_str_in[124] = "25kg以下";
                     break;
-                case 11:
+                case YUPACK_SIZE_30k:
                     change_str_in[124] = "30kg以下";
                     break;
                 case 12:
@@ -870,44 +870,44 @@ namespace auction_support {
             }
 
 			change_str[125] = "`送料総額送ります.com";
-			change_str_in[125] = string.Format(cost_dbn_space, total_okurimasu_cost);
+			change_str_in[125] = string.Format(cost_format, total_okurimasu_cost);
 			change_str[126] = "`サイズ区分Yousay";
             switch (cmbbox_yupack_deliver_size_copy.SelectedIndex)
             {
-                case 0:
+                case YUPACK_SIZE_2k:
                     change_str_in[126] = "2kg以下";
                     break;
-                case 1:
+                case YUPACK_SIZE_4k:
                     change_str_in[126] = "4kg以下";
                     break;
-                case 2:
+                case YUPACK_SIZE_6k:
                     change_str_in[126] = "6kg以下";
                     break;
-                case 3:
+                case YUPACK_SIZE_8k:
                     change_str_in[126] = "8kg以下";
                     break;
-                case 4:
+                case YUPACK_SIZE_11k:
                     change_str_in[126] = "11kg以下";
                     break;
-                case 5:
+                case YUPACK_SIZE_12k:
                     change_str_in[126] = "12kg以下";
                     break;
-                case 6:
+                case YUPACK_SIZE_14k:
                     change_str_in[126] = "14kg以下";
                     break;
-                case 7:
+                case YUPACK_SIZE_16k:
                     change_str_in[126] = "16kg以下";
                     break;
-                case 8:
+                case YUPACK_SIZE_18k:
                     change_str_in[126] = "18kg以下";
                     break;
-                case 9:
+                case YUPACK_SIZE_21k:
                     change_str_in[126] = "21kg以下";
                     break;
-                case 10:
+                case YUPACK_SIZE_25k:
                     change_str_in[126] = "25kg以下";
                     break;
-                case 11:
+                case YUPACK_SIZE_30k:
                     change_str_in[126] = "30kg以下";
                     break;
                 case 12:
@@ -915,11 +915,11 @@ namespace auction_support {
                     break;
             }
 			change_str[127] = "`送料総額Yousay";
-			change_str_in[127] = string.Format(cost_dbn_space, total_yousay_cost);
+			change_str_in[127] = string.Format(cost_format, total_yousay_cost);
 			change_str[128] = "`送料送ります.com";
-			change_str_in[128] = string.Format(cost_dbn_space, cost_okurimasu);
+			change_str_in[128] = string.Format(cost_format, cost_okurimasu);
 			change_str[129] = "`送料Yousay";
-			change_str_in[129] = string.Format(cost_dbn_space, cost_yousay);
+			change_str_in[129] = string.Format(cost_format, cost_yousay);
 
 			change_str[132] = "`汎用項目06";
 			change_str_in[132] = chkboxGeneral_06.Text;
@@ -1229,21 +1229,21 @@ namespace auction_support {
                                 System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				return ;
 			}
-			hiki_n = 0;
-			hika_n = 0;
+			m_def_num = 0;
+			def_num = 0;
 			while ((temp_file = sr.ReadLine()) != null) {
 				if (System.Text.RegularExpressions.Regex.IsMatch(temp_file, @"^\s*`subject_=.*")) {
 					System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(temp_file, @"^\s*`subject_=(.*)");
 					temp_subject = m.Groups[1].ToString();
 					subject_checker = true;
 				}
-				if (hika_n < 100) {
+				if (def_num < 100) {
                     if (System.Text.RegularExpressions.Regex.IsMatch(temp_file, @"^\s*`def_[^=]+=.*")) {
 						System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(temp_file, @"^\s*`def_([^=]+)=(.*)");
-						Temp_def[hika_n] = '`' + m.Groups[1].ToString();
-						Temp_in_def[hika_n] = m.Groups[2].ToString();
-						hika_n++;
-						if (hika_n == 100) {
+						Temp_def[def_num] = '`' + m.Groups[1].ToString();
+						Temp_in_def[def_num] = m.Groups[2].ToString();
+						def_num++;
+						if (def_num == 100) {
                             scripts_error_text = ("テンプレートファイルのdef文が100個を超えました。\r\n");
                             scripts_error_text += ("def文は100個以内にして下さい。\r\n");
                             scripts_error_text += ("処理は継続しますが、これ以降のdef文は無視されます。\r\n");
@@ -1253,12 +1253,12 @@ namespace auction_support {
 						}
 					}
 				}
-				if (hiki_n < 100) {
+				if (m_def_num < 100) {
                     if (System.Text.RegularExpressions.Regex.IsMatch(temp_file, @"^\s*`mdef_.*")) {
                         if (System.Text.RegularExpressions.Regex.IsMatch(temp_file, @"^\s*`mdef_[^=]+=[^\+\*/-]+[\+\*/-].*"))
                         {
                             System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(temp_file, @"^\s*`mdef_([^=]+)=([^\+\*/-]+)([\+\*/-])(.*)");
-							Temp_m_def[hiki_n] = '`' + m.Groups[1].ToString();
+							Temp_m_def[m_def_num] = '`' + m.Groups[1].ToString();
 							hantei_temp[0] = m.Groups[2].ToString();
 							hantei_temp[1] = m.Groups[4].ToString();
 							calc_operator = m.Groups[3].ToString();
@@ -1273,7 +1273,7 @@ namespace auction_support {
 										}
 									}
 									if (!hantei_flag[j]) {
-										for (i=0; i<hika_n; i++) {
+										for (i=0; i<def_num; i++) {
 											if (hantei_temp[j]==Temp_def[i]) {
 												hantei_value[j] = float.Parse(Temp_in_def[i].Replace(",", ""));
 												hantei_flag[j] = true;
@@ -1281,7 +1281,7 @@ namespace auction_support {
 										}
 									}
 									if (!hantei_flag[j]) {
-										for (i=0; i<hiki_n; i++) {
+										for (i=0; i<m_def_num; i++) {
 											if (hantei_temp[j]==Temp_m_def[i]) {
 												hantei_value[j] = float.Parse(Temp_m_in_def[i].Replace(",", ""));
 												hantei_flag[j] = true;
@@ -1307,15 +1307,15 @@ namespace auction_support {
 									hantei_answer = hantei_value[0]/hantei_value[1];
 									break;
 								}
-								Temp_m_in_def[hiki_n] = string.Format(cost_dbn_space, System.Convert.ToInt32(System.Math.Floor(hantei_answer)));
+								Temp_m_in_def[m_def_num] = string.Format(cost_format, System.Convert.ToInt32(System.Math.Floor(hantei_answer)));
 							} catch {
 								string show_text = ("外部デザインファイルのmdef演算子に計算できない内容が含まれています。\r\n(" + hantei_temp[0] + " , " + hantei_temp[1] + ")");
                                 System.Windows.Forms.MessageBox.Show(show_text, "出品フォーム作成 - AuctionSupport",
                                        System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 								continue;
 							}
-							hiki_n++;
-							if (hiki_n == 100) {
+							m_def_num++;
+							if (m_def_num == 100) {
                                 scripts_error_text = ("テンプレートファイルのmdef文が100個を超えました。\r\n");
                                 scripts_error_text += ("mdef文は100個以内にして下さい。\r\n");
                                 scripts_error_text += ("処理は継続しますが、これ以降のmdef文は無視されます。\r\n");
@@ -1342,7 +1342,7 @@ namespace auction_support {
                         {
                             option_cmd = temp_file.Substring(8, here_split - 8);
                             temp_file = temp_file.Substring(here_split + 1, temp_file.Length - here_split - 1);
-							for (i=0; i<hika_n; i++) {
+							for (i=0; i<def_num; i++) {
 								if (temp_file==Temp_def[i]) {
 									temp_file = Temp_in_def[i];
 									break;
@@ -1354,7 +1354,7 @@ namespace auction_support {
 									break;
 								}
 							}
-							for (i=0; i<hiki_n; i++) {
+							for (i=0; i<m_def_num; i++) {
 								if (temp_file==Temp_m_def[i]) {
 									temp_file = Temp_m_in_def[i];
 									break;
@@ -1518,19 +1518,19 @@ namespace auction_support {
 			change_str_in[53] = Class1.Enter_to_SpaceEnter(txt_exhibitor_address.Text, Mail_Format_SpaceEnterI2);
 
             change_str[59] = "`ゆうパック";
-			change_str_in[59]  = PostageCalc.Yupack(current_num, yupack_cost, chkboxCarryYupackCopy.Checked, cmbbox_yupack_size_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, cost_space, yahoo_yupack, "", "", "", "", "", "", Mail_Format_area_inside, Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostIn, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
+			change_str_in[59]  = PostageCalc.Yupack(current_num, yupack_cost, chkboxCarryYupackCopy.Checked, cmbbox_yupack_size_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, area_cost_div, yahoo_yupack, "", "", "", "", "", "", Mail_Format_area_inside, Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostIn, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
 			change_str[92] = "`Yahooゆうパック";
-            change_str_in[92] = PostageCalc.GenHako(current_num, yahoo_cost, cmbboxYahooYupackSizeCopy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, cmbbox_to_send_copy.SelectedIndex, 0, cost_space, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
+            change_str_in[92] = PostageCalc.GenHako(current_num, yahoo_cost, cmbboxYahooYupackSizeCopy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, cmbbox_to_send_copy.SelectedIndex, 0, area_cost_div, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
             change_str[60] = "`ヤマト宅急便";
-            change_str_in[60] = PostageCalc.GenTakuhai(0, current_num, takkyubin_yamato_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, cost_space, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
+            change_str_in[60] = PostageCalc.GenTakuhai(0, current_num, takkyubin_yamato_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, area_cost_div, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
 			change_str[61] = "`日通ペリカン便";
-            change_str_in[61] = PostageCalc.GenTakuhai(1, current_num, takkyubin_nittsu_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, cost_space, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
+            change_str_in[61] = PostageCalc.GenTakuhai(1, current_num, takkyubin_nittsu_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, area_cost_div, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
 			change_str[62] = "`佐川急便";
-            change_str_in[62] = PostageCalc.GenTakuhai(2, current_num, takkyubin_sagawa_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, cost_space, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
+            change_str_in[62] = PostageCalc.GenTakuhai(2, current_num, takkyubin_sagawa_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, area_cost_div, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
 			change_str[93] = "`西濃運輸";
-            change_str_in[93] = PostageCalc.GenTakuhai(3, current_num, takkyubin_seino_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, cost_space, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
+            change_str_in[93] = PostageCalc.GenTakuhai(3, current_num, takkyubin_seino_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, area_cost_div, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
 			change_str[104] = "`福通";
-            change_str_in[104] = PostageCalc.GenTakuhai(4, current_num, takkyubin_fukutsu_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, cost_space, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
+            change_str_in[104] = PostageCalc.GenTakuhai(4, current_num, takkyubin_fukutsu_cost, chkboxCarryTakuhaiCopy.Checked, cmbbox_deliver_size_copy.SelectedIndex, cmbbox_deliver_weight_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, area_cost_div, "", "", "", "", Mail_Format_area_outside, Mail_Format_Cost, Mail_Format_CostOut, Mail_Format_CostEnd, CostFormatDiv);
 			change_str[130] = "`送ります.com";
             change_str_in[130] = PostageCalc.YahooYupack(1, current_num, okurimasu_cost, YahooYupackCityView, YahooYupackSendCity, cmbbox_yupack_deliver_size_copy.SelectedIndex, cmbbox_from_send_copy.SelectedIndex, 0, "", "", "", "", Mail_Format_Yahoo, Mail_Format_YahooBP, Mail_Format_YahooSp, Mail_Format_YahooEnd, CostFormatDiv);
 			change_str[131] = "`Yousay";
@@ -1581,21 +1581,21 @@ namespace auction_support {
                     {
 						scripts_comment_checker = true;
                     } else if (temp_file.IndexOf("`chk_chk") != -1) {
-						temp_var = false;
+						found = false;
 						for (i=0; i<kind.Length; i++) {
 							if (temp_file.Trim()==kind[i]) {
 								pr_temp_flg = kind_check[i];
-								temp_var = true;
+								found = true;
 								break;
 							}
 						}
-						if (!temp_var) {
+						if (!found) {
 							output_text+=temp_file;
 						}
                     }else if (temp_file.IndexOf("`xchk_chk") != -1) {
 						temp_file = temp_file.Trim();
                         temp_file = '`' + temp_file.Substring(2, temp_file.Length - 2);
-						temp_var = false;
+						found = false;
 						for (i=0; i<kind.Length; i++) {
 							if (temp_file==kind[i]) {
 								if (kind_check[i]) {
@@ -1603,18 +1603,18 @@ namespace auction_support {
 								} else {
 									pr_temp_flg = true;
 								}
-								temp_var = true;
+								found = true;
 								break;
 							}
 						}
-						if (!temp_var) {
+						if (!found) {
                             output_text += temp_file;
                         }
                     } else {
 						if (temp_file.IndexOf("`chk_")!=-1 || temp_file.IndexOf("`xchk_")!=-1) {
 							temp_file_backup = temp_file;
-							temp_var2 = "&";
-							temp_var3 = "";
+							sp_end = "&";
+							compare = "";
 							pr_flg = true;
 							kansyo_pr = false;
 							kansyo_pr_temp = false;
@@ -1628,10 +1628,10 @@ namespace auction_support {
 										kansyo_pr_temp = false;
 									}
 
-									temp_var3 = '`' + m.Groups[2].ToString();
-									temp_var = false;
+									compare = '`' + m.Groups[2].ToString();
+									found = false;
 									for (i=0; i<code.Length; i++) {
-										if (temp_var3==code[i]) {
+										if (compare==code[i]) {
 											if (kansyo_pr_temp) {
 												if (code_check[i]) {
 													kansyo_pr = false;
@@ -1641,35 +1641,35 @@ namespace auction_support {
 											} else {
 												kansyo_pr = code_check[i];
 											}
-											if (temp_var2=="|") {
+											if (sp_end=="|") {
 												pr_flg |= kansyo_pr;
-											} else if (temp_var2=="&") {
+											} else if (sp_end=="&") {
 												pr_flg &= kansyo_pr;
 											} else {
-                                                System.Windows.Forms.MessageBox.Show("外部デザインファイルのchkコードの接続演算子が正しい形式ではありません。\r\n(『" + temp_file_backup.ToString() + "』 内の 『" + temp_var2.ToString() + "』)", "出品フォーム作成 - AuctionSupport",
+                                                System.Windows.Forms.MessageBox.Show("外部デザインファイルのchkコードの接続演算子が正しい形式ではありません。\r\n(『" + temp_file_backup.ToString() + "』 内の 『" + sp_end.ToString() + "』)", "出品フォーム作成 - AuctionSupport",
                                                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-												temp_var = true;
+												found = true;
 												break;
 											}
-											temp_var = true;
+											found = true;
 											break;
 										}
 									}
-									if (!temp_var) {
-                                        System.Windows.Forms.MessageBox.Show("外部デザインファイルのchkコードが未サポートの形式です。(" + temp_var3.ToString() + ")", "出品フォーム作成 - AuctionSupport",
+									if (!found) {
+                                        System.Windows.Forms.MessageBox.Show("外部デザインファイルのchkコードが未サポートの形式です。(" + compare.ToString() + ")", "出品フォーム作成 - AuctionSupport",
                                             System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                                         output_text += temp_file_backup;
 										pr_flg = true;
 										break;
 									}
-                                    temp_var2 = m.Groups[3].ToString();
+                                    sp_end = m.Groups[3].ToString();
                                     temp_file = m.Groups[4].ToString();
 								} else {
 									break;
 								}
 							}
 						} else {
-                            for (i = 0; i < hika_n; i++)
+                            for (i = 0; i < def_num; i++)
                             {
                                 here_split = temp_file.IndexOf(Temp_def[i]);
                                 if (here_split != -1)
@@ -1686,7 +1686,7 @@ namespace auction_support {
                                     i = -1;
                                 }
                             }
-						    for (i=0; i<hiki_n; i++) {
+						    for (i=0; i<m_def_num; i++) {
                                 here_split = temp_file.IndexOf(Temp_m_def[i]);
                                 if (here_split != -1)
                                 {

@@ -442,7 +442,7 @@ namespace auction_support
 		/// </summary>
 		/// <param name="pre_data">県のプルダウンインデックス</param>
 		/// <returns>県名</returns>
-		public static string frefecture1(int pre_data)
+		public static string PrefectureName(int pre_data)
 		{
 			string prefecture = "";
 
@@ -1447,7 +1447,7 @@ namespace auction_support
 			string[] prefecture = new string[ 14 ];
 			string[] city = new string[ 14 ];
 
-			prefecture[ 0 ] = frefecture1(cmbbox_from_send);
+			prefecture[ 0 ] = PrefectureName(cmbbox_from_send);
 			prefecture[ 1 ] = "北海道";
 			prefecture[ 2 ] = "東北";
 			prefecture[ 3 ] = "関東";
@@ -1462,7 +1462,7 @@ namespace auction_support
 			prefecture[ 12 ] = "九州";
 			prefecture[ 13 ] = "沖縄";
 
-			city[ 0 ] = frefecture1(cmbbox_from_send);
+			city[ 0 ] = PrefectureName(cmbbox_from_send);
 			city[ 1 ] = "北海道";
 			city[ 2 ] = "青森,岩手,宮城,秋田,山形,福島";
 			city[ 3 ] = "茨城,栃木,群馬,埼玉,千葉";
@@ -1610,7 +1610,7 @@ namespace auction_support
 					case 13: // 沖縄
 						break;
 					default:
-						from_pref = PostageCalc.frefecture1( cmbbox_from_send );
+						from_pref = PostageCalc.PrefectureName( cmbbox_from_send );
 						from_pref = from_pref.Replace("県", "");
 						from_pref = from_pref.Replace("東京都", "東京");
 						from_pref = from_pref.Replace("府", "");
@@ -1803,11 +1803,11 @@ namespace auction_support
 		/// Yahooeyupackの送料金額を地域ごとに算出する
 		/// </summary>
 		/// <param name="corp">会社{ 0: yahoo, 1: okurimasu, 2: yousay }</param>
-		/// <param name="cmbboxYahooYupackSizeCopy">Yahooeyupackのサイズ</param>
+		/// <param name="cmbbox_weight">Yahooeyupackのサイズ</param>
 		/// <param name="cmbbox_from_send">発送元の県のプルダウンのインデックス</param>
 		/// <param name="cmbbox_to_send">発送先の県のプルダウンのインデックス</param>
 		/// <returns>送料金額（String）</returns>
-		public static string YahooYupackCost(int corp, int cmbboxYahooYupackSizeCopy, int cmbbox_from_send, int cmbbox_to_send)
+		public static string YahooYupackCost(int corp, int cmbbox_weight, int cmbbox_from_send, int cmbbox_to_send)
 		{
 			int[] FromTo = new int[2];
 			int cost, PureArea;
@@ -1817,7 +1817,7 @@ namespace auction_support
 			Array.Sort(FromTo);
 
 			if (corp == 0) {
-				if (cmbboxYahooYupackSizeCopy < 10) {
+				if (cmbbox_weight < 10) {
 					if ( cmbbox_to_send == 47) {
 						PureArea = 0;
 					} else {
@@ -1826,14 +1826,14 @@ namespace auction_support
 
 
 
-					cost = YahooYupackCostData[PureArea, cmbboxYahooYupackSizeCopy];
+					cost = YahooYupackCostData[PureArea, cmbbox_weight];
 
 				} else {
 					cost = 99999;
 				}
 
 			} else {
-				if (cmbboxYahooYupackSizeCopy < 12) {
+				if (cmbbox_weight < 12) {
 					if ( cmbbox_to_send == 47) {
 						PureArea = 0;
 					} else {
@@ -1841,10 +1841,10 @@ namespace auction_support
 					}
 
 					if (corp == 1) {
-						cost = OkurimasuYupackCostData[PureArea, cmbboxYahooYupackSizeCopy];
+						cost = OkurimasuYupackCostData[PureArea, cmbbox_weight];
 
 					} else if (corp == 2) {
-						cost = YousayYupackCostData[PureArea, cmbboxYahooYupackSizeCopy];
+						cost = YousayYupackCostData[PureArea, cmbbox_weight];
 
 					} else {
 						cost = 99999;
@@ -1899,7 +1899,7 @@ namespace auction_support
 
 			int size = 0;
 			int fromToMax = 0;
-			int di = 0;
+			int fromArea = 0;
 			int[] FromTo = new int[ 2 ];
 			int[] area_cost = new int[ 13 ];
 			int[] area_cost2 = new int[ 13 ];
@@ -1958,7 +1958,7 @@ namespace auction_support
 
 			if ( Exporter == 0 ) {
 				fromToMax = 11;
-				di = PostageCalc.YamatoAreaCheck( cmbbox_from_send );
+				fromArea = PostageCalc.YamatoAreaCheck( cmbbox_from_send );
 
 				prefecture[ 0 ] = "北海道";
 				prefecture[ 1 ] = "北東北";
@@ -2010,7 +2010,7 @@ namespace auction_support
 
 			} else if ( Exporter == 1 ) {
 				fromToMax = 8;
-				di = PostageCalc.NittsuAreaCheck( cmbbox_from_send );
+				fromArea = PostageCalc.NittsuAreaCheck( cmbbox_from_send );
 
 				prefecture[ 0 ] = "北海道";
 				prefecture[ 1 ] = "東北";
@@ -2056,7 +2056,7 @@ namespace auction_support
 
 			} else if ( Exporter == 2 ) {
 				fromToMax = 12;
-				di = PostageCalc.SagawaAreaCheck( cmbbox_from_send );
+				fromArea = PostageCalc.SagawaAreaCheck( cmbbox_from_send );
 
 				prefecture[ 0 ] = "北海道";
 				prefecture[ 1 ] = "北東北";
@@ -2136,7 +2136,7 @@ namespace auction_support
 
 			} else if ( Exporter == 3 ) {
 				fromToMax = 9;
-				di = PostageCalc.SeinoAreaCheck( cmbbox_from_send );
+				fromArea = PostageCalc.SeinoAreaCheck( cmbbox_from_send );
 
 				prefecture[ 0 ] = "北海道";
 				prefecture[ 1 ] = "北東北";
@@ -2180,7 +2180,7 @@ namespace auction_support
 
 			} else if ( Exporter == 4 ) {
 				fromToMax = 10;
-				di = PostageCalc.FukutsuAreaCheck( cmbbox_from_send );
+				fromArea = PostageCalc.FukutsuAreaCheck( cmbbox_from_send );
 
 				prefecture[ 0 ] = "北海道";
 				prefecture[ 1 ] = "北東北";
@@ -2234,7 +2234,7 @@ namespace auction_support
 
 			// 送料金額の取得
 			for ( int i=0; i <= fromToMax; i++ ) {
-				FromTo[ 0 ] = di;
+				FromTo[ 0 ] = fromArea;
 				FromTo[ 1 ] = i;
 				Array.Sort( FromTo );
 
@@ -2707,7 +2707,7 @@ namespace auction_support
 
 			int size = 0;
 			int fromToMax = 0;
-			int di = 0;
+			int fromArea = 0;
 			int[] FromTo = new int[ 2 ];
 			int[] area_cost = new int[ 13 ];
 			int[] area_cost2 = new int[ 13 ];
@@ -2764,8 +2764,8 @@ namespace auction_support
 			}
 
 			fromToMax = 12;
-			From = PostageCalc.frefecture1( cmbbox_from_send );
-			di = PostageCalc.HakoAreaCheck( cmbbox_from_send );
+			From = PostageCalc.PrefectureName( cmbbox_from_send );
+			fromArea = PostageCalc.HakoAreaCheck( cmbbox_from_send );
 
 			// 地域名
 			/*
@@ -2840,7 +2840,7 @@ namespace auction_support
 
 			// 送料金額の取得
 			for ( int i=0; i <= fromToMax; i++ ) {
-				FromTo[ 0 ] = di;
+				FromTo[ 0 ] = fromArea;
 				FromTo[ 1 ] = i;
 				Array.Sort( FromTo );
 
@@ -3161,7 +3161,7 @@ namespace auction_support
 					Array.Sort( FromTo );
 
 					if ( YahooYupackAreaData[ FromTo[ 0 ], FromTo[ 1 ] ] == i ) {
-						ret += PostageCalc.frefecture1( j );
+						ret += PostageCalc.PrefectureName( j );
 
 						sum--;
 
