@@ -4,12 +4,12 @@ using Xunit;
 namespace auction_support.Tests
 {
 	/// <summary>
-	/// 仕事が頼りにする Class1 の規則 (パスワード、補償外の発送方法、改行の置き換え)。
+	/// Class1 の規則 (パスワード、補償外の発送方法、改行の置き換え)。
 	/// </summary>
 	public class Class1Tests
 	{
 		[Fact]
-		public void RulesJobsRestOn()
+		public void Class1Rules()
 		{
 			// パスワード : 同じ関数で元に戻り、印字できる ASCII のまま 1 行に収まる (ini と一時ファイルに書く)
 			string ascii = new string(Enumerable.Range('!', '~' - '!' + 1).Select(c => (char)c).ToArray());
